@@ -121,7 +121,7 @@ namespace pelviria.cube
             pf = new PrivateFontCollection();
             // This path is relative to the current working directory, not the startup folder.
             // AddFontFile throws if the file is absent.
-            pf.AddFontFile("font\\" + cs._FONT);
+            pf.AddFontFile(System.IO.Path.Combine("font", cs._FONT));
             this.Font = new Font("Segoe UI", 10);
             this.pContent.Font = new Font("Segoe UI", 10);
         }

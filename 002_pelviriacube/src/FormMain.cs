@@ -113,9 +113,9 @@ namespace pelviria.cube
                         break;
 
                     List<string> l = new List<string>();
-                    l.Add(menuXls.v(r, ""));
-                    l.Add(menuXls.v(r, ""));
-                    l.Add(menuXls.v(r, ""));
+                    l.Add(menuXls.v(r, "대메뉴"));
+                    l.Add(menuXls.v(r, "중메뉴"));
+                    l.Add(menuXls.v(r, "소메뉴"));
                     menuTop.menuAdd(l, menuXls.Rows[r - 2]);
                 }
                 menuTop.remake();
@@ -354,7 +354,7 @@ namespace pelviria.cube
 
                 System.Reflection.MethodInfo mi_screen = type.GetMethod(funcName);
 
-                object[] args_screen = new object[] { arg };
+                object[] args_screen = mi_screen.GetParameters().Length == 0 ? null : new object[] { arg };
                 mi_screen.Invoke(form, args_screen);
             }
             catch (Exception ex)
