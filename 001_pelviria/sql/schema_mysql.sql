@@ -1,0 +1,112 @@
+-- pelviria SCADA configuration (MariaDB / MySQL): load into the database named in db_connection,
+--   mariadb -uroot pelviria < sql/schema_mysql.sql
+SET NAMES utf8mb4;
+
+-- table screen settings (FormTableViewer)
+CREATE TABLE IF NOT EXISTS _table_setting (
+  idx INT AUTO_INCREMENT PRIMARY KEY,
+  테이블 VARCHAR(100) NOT NULL DEFAULT '',
+  필드 VARCHAR(100) NOT NULL DEFAULT '',
+  명칭 VARCHAR(200) NOT NULL DEFAULT '',
+  표시 INT NOT NULL DEFAULT 1,
+  숨기기 INT NOT NULL DEFAULT 0,
+  표시형식 VARCHAR(50) NOT NULL DEFAULT '',
+  그룹 VARCHAR(100) NOT NULL DEFAULT '',
+  그룹순서 INT NOT NULL DEFAULT 0,
+  필드순서 INT NOT NULL DEFAULT 0,
+  파일 VARCHAR(200) NOT NULL DEFAULT ''
+);
+
+CREATE TABLE IF NOT EXISTS _table_link (
+  idx INT AUTO_INCREMENT PRIMARY KEY,
+  테이블 VARCHAR(100) NOT NULL DEFAULT '',
+  필드 VARCHAR(100) NOT NULL DEFAULT '',
+  참조테이블 VARCHAR(100) NOT NULL DEFAULT '',
+  참조필드 VARCHAR(100) NOT NULL DEFAULT '',
+  상위연결 INT NOT NULL DEFAULT 0,
+  자동필드 VARCHAR(100) NOT NULL DEFAULT '',
+  참조자동필드 VARCHAR(100) NOT NULL DEFAULT ''
+);
+
+CREATE TABLE IF NOT EXISTS _table_field_sublist (
+  idx INT AUTO_INCREMENT PRIMARY KEY,
+  테이블 VARCHAR(100) NOT NULL DEFAULT '',
+  필드 VARCHAR(100) NOT NULL DEFAULT '',
+  번호 INT NOT NULL DEFAULT 0,
+  항목 VARCHAR(200) NOT NULL DEFAULT ''
+);
+
+CREATE TABLE IF NOT EXISTS _table_filter (
+  idx INT AUTO_INCREMENT PRIMARY KEY,
+  테이블 VARCHAR(100) NOT NULL DEFAULT '',
+  필드 VARCHAR(100) NOT NULL DEFAULT '',
+  검색포함 INT NOT NULL DEFAULT 0
+);
+
+CREATE TABLE IF NOT EXISTS _table_dupe_field (
+  idx INT AUTO_INCREMENT PRIMARY KEY,
+  테이블 VARCHAR(100) NOT NULL DEFAULT '',
+  필드 VARCHAR(100) NOT NULL DEFAULT ''
+);
+
+CREATE TABLE IF NOT EXISTS _menu (
+  idx INT AUTO_INCREMENT PRIMARY KEY,
+  _key VARCHAR(200) NOT NULL DEFAULT '',
+  담당자 VARCHAR(100) NOT NULL DEFAULT ''
+);
+
+CREATE TABLE IF NOT EXISTS _emp_permission_list (
+  idx INT AUTO_INCREMENT PRIMARY KEY,
+  id VARCHAR(100) NOT NULL DEFAULT '',
+  메뉴ID VARCHAR(200) NOT NULL DEFAULT '',
+  읽기 INT NOT NULL DEFAULT 1,
+  쓰기 INT NOT NULL DEFAULT 1
+);
+
+CREATE TABLE IF NOT EXISTS _emp_list (
+  idx INT AUTO_INCREMENT PRIMARY KEY,
+  성명 VARCHAR(100) NOT NULL DEFAULT ''
+);
+
+-- accounts (the login)
+CREATE TABLE IF NOT EXISTS user_info (
+  idx INT AUTO_INCREMENT PRIMARY KEY,
+  userid VARCHAR(100) NOT NULL UNIQUE,
+  name VARCHAR(100) NOT NULL DEFAULT '',
+  phonenum VARCHAR(50) NOT NULL DEFAULT '',
+  Email VARCHAR(100) NOT NULL DEFAULT '',
+  dateofreg VARCHAR(20) NOT NULL DEFAULT '',
+  password VARCHAR(100) NOT NULL DEFAULT '',
+  permission VARCHAR(50) NOT NULL DEFAULT ''
+);
+INSERT IGNORE INTO user_info (userid, name, password, permission) VALUES ('admin', '관리자', 'admin', '관리자');
+
+-- SCADA: tags, raw history, latest value per tag
+CREATE TABLE IF NOT EXISTS tag_list (
+  idx INT AUTO_INCREMENT PRIMARY KEY,
+  설비 VARCHAR(100) NOT NULL DEFAULT '',
+  태그 VARCHAR(100) NOT NULL UNIQUE,
+  주소 VARCHAR(50) NOT NULL DEFAULT '',
+  배율 VARCHAR(20) NOT NULL DEFAULT '1',
+  표시형식 VARCHAR(50) NOT NULL DEFAULT '',
+  값 VARCHAR(50) NOT NULL DEFAULT '',
+  데이터시각 VARCHAR(20) NOT NULL DEFAULT '',
+  단위 VARCHAR(20) NOT NULL DEFAULT '',
+  설명 VARCHAR(200) NOT NULL DEFAULT ''
+);
+
+CREATE TABLE IF NOT EXISTS raw (
+  idx BIGINT AUTO_INCREMENT PRIMARY KEY,
+  eq VARCHAR(100) NOT NULL DEFAULT '',
+  datatime DATETIME NOT NULL,
+  tag VARCHAR(100) NOT NULL DEFAULT '',
+  value DOUBLE NOT NULL DEFAULT 0,
+  INDEX ix_raw_tag_time (tag, datatime),
+  INDEX ix_raw_time (datatime)
+);
+
+CREATE OR REPLACE VIEW v_tag_current AS
+  SELECT r.tag, r.value, r.datatime FROM raw r
+  JOIN (SELECT tag, MAX(idx) AS idx FROM raw GROUP BY tag) m ON m.idx = r.idx;
+
+-- tag_list seed: the tags the ZALRIVIA screens name
