@@ -206,6 +206,7 @@ namespace pelviria
             dataGridViewCellStyle1.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
             this.gv.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle1;
             this.gv.ColumnHeadersHeight = 36;
+            this.gv.ContextMenuStrip = this.popupField;
             this.gv.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gv.FocusedRowHandle = 0;
             this.gv.GridColor = System.Drawing.Color.Gainsboro;

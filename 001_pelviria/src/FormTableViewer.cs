@@ -71,8 +71,8 @@ namespace pelviria
         {
             InitializeComponent();
             pf = new ();
-            pf.AddFontFile("font\\" + cs._FONT);
-            this.Font = new Font(pf.Families[0], 10);
+            pf.AddFontFile(Path.Combine("font", cs._FONT));
+            this.Font = new Font(pf.Families[0].Name, 10);
             this.gv.Font = this.Font;
             Width = 900;
         }
@@ -395,7 +395,7 @@ namespace pelviria
                         }
 
                         if (whereadd == "")
-                            whereadd = l[1];
+                            whereadd = l[1].Split('@')[0];
                     }
                     else if (k == "sqlfile")//custom SQL
                     {
@@ -443,7 +443,7 @@ namespace pelviria
                 }
 
                 if (where == "")
-                    where = awhere;
+                    where = awhere.Split('@')[0];
             }
 
             Thread t = new Thread(new ThreadStart(() => doReload()));
@@ -466,7 +466,7 @@ namespace pelviria
             }
 
             if (where == "")
-                where = awhere;
+                where = awhere.Split('@')[0];
 
             doReload();
         }
@@ -641,6 +641,9 @@ namespace pelviria
 						lwa.Add("(" + string.Join(" OR ", lwf) + ")");
 					}
 				}
+
+				if (lw.Count + lwa.Count > 0)
+					esql = esql + " where " + string.Join(" and ", lw.Concat(lwa));
 
                 if (orderspecial == "")
                 {

@@ -352,6 +352,7 @@ namespace pelviria.cube
                     pForm.Tag = form;
                 }
 
+                if (form is pelviria.FormTableViewer) ((pelviria.FormTableViewer)form).table = tableName;
                 System.Reflection.MethodInfo mi_screen = type.GetMethod(funcName);
 
                 object[] args_screen = mi_screen.GetParameters().Length == 0 ? null : new object[] { arg };
