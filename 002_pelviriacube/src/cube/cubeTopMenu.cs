@@ -250,6 +250,7 @@ namespace pelviria.cube.cube
                         sub.BorderStyle = BorderStyle.None;
                         sub.Width = 200;
                         sub.pTool.Visible = false;
+                        sub.Visible = false;
                         dicSubMenu.Add(menu, sub);
                     }
                     // The caption is removed here and empty elements are dropped. For
