@@ -919,7 +919,6 @@ namespace pelviria
             this.pFilter.Name = "pFilter";
             this.pFilter.Size = new System.Drawing.Size(639, 28);
             this.pFilter.TabIndex = 8;
-            this.pFilter.Visible = false;
             // 
             // pCmdSelect
             // 

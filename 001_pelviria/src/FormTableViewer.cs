@@ -1242,7 +1242,7 @@ namespace pelviria
 				Dictionary<string,DataRow> dic = new Dictionary<string,DataRow>();
 
                 string sqld = "SELECT tbl.column_name as 필드, 명칭, tbl.data_type, 그룹, 필드순서, 파일 FROM `information_schema`.`columns` AS tbl ";
-                sqld += "LEFT JOIN _table_setting ts ON ts.필드 = TBL.COLUMN_NAME AND ts.테이블 = tbl.TABLE_NAME ";
+                sqld += "LEFT JOIN _table_setting ts ON ts.필드 = tbl.COLUMN_NAME AND ts.테이블 = tbl.TABLE_NAME ";
                 sqld += "where  `table_schema` = '" + dbbase.db + "' and `table_name` = '" + table + "' ";
                 sqld += " and 표시 = 1 ";
 				sqld += " order by 그룹순서 desc, 필드순서 desc, tbl.ordinal_position desc";
@@ -1791,7 +1791,7 @@ namespace pelviria
             {
                 string sqlft = "INSERT INTO _table_setting(테이블, 필드) ";
                 sqlft = sqlft + "SELECT '" + table + "', tbl.column_name FROM `information_schema`.`columns` AS tbl ";
-                sqlft = sqlft + "WHERE tbl.TABLE_SCHEMA = '" + dbbase.db + "' and TBL.TABLE_NAME = '" + table + "' ";
+                sqlft = sqlft + "WHERE tbl.TABLE_SCHEMA = '" + dbbase.db + "' and tbl.TABLE_NAME = '" + table + "' ";
                 sqlft += "AND upper(column_name) NOT IN( ";
                 sqlft += "SELECT upper(필드) FROM _table_setting ";
                 sqlft = sqlft + "WHERE 테이블 = '" + table + "' and 필드 is not null) ";
@@ -1810,6 +1810,7 @@ namespace pelviria
 
         private void 명칭저장ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            makeTableSetting();
             try
             {
                 string col = gv.FocusedColumn.FieldName.ToUpper();
