@@ -1244,7 +1244,7 @@ namespace pelviria
                 string sqld = "SELECT tbl.column_name as 필드, 명칭, tbl.data_type, 그룹, 필드순서, 파일 FROM `information_schema`.`columns` AS tbl ";
                 sqld += "LEFT JOIN _table_setting ts ON ts.필드 = tbl.COLUMN_NAME AND ts.테이블 = tbl.TABLE_NAME ";
                 sqld += "where  `table_schema` = '" + dbbase.db + "' and `table_name` = '" + table + "' ";
-                sqld += " and 표시 = 1 ";
+                sqld += " and ifnull(표시, 1) = 1 ";
 				sqld += " order by 그룹순서 desc, 필드순서 desc, tbl.ordinal_position desc";
 
 				DataTable dtd = db.sqlToDT(sqld);
@@ -2288,7 +2288,7 @@ namespace pelviria
 				{
 					string type = drd["data_type"].ToString();
 					string maxlen = drd["character_maximum_length"].ToString();
-					string sql1 = "ALTER TABLE `" + table + "` MODIFY COLUMN `" + col + "` " + type + "(" + maxlen + ") AFTER `" + scol + "`;";
+					string sql1 = "ALTER TABLE `" + table + "` MODIFY COLUMN `" + col + "` " + type + (maxlen == "" ? "" : "(" + maxlen + ")") + " AFTER `" + scol + "`;";
 
 					db.sqlExec(sql1);
 					reload("");
