@@ -1,4 +1,3 @@
-using pelviria.cube.scada.IOHandlers;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -156,6 +155,7 @@ namespace pelviria.cube.scada.Norrodex
                 edtEmpName.Text = drEmp["성명"].ToString();
                 edtAge.Text = drEmp["나이"].ToString();
                 comboGender.Text = drEmp["성별"].ToString();
+                reloadGlucoseDefault();
 
             }
             catch (Exception ex)
@@ -535,11 +535,13 @@ namespace pelviria.cube.scada.Norrodex
         {
             try
             {
-                int c = 0;
+                int c = -1;
                 int saved = 0;
                 DMDB dbCommon = new DMDB("");
                 foreach (var aRow in mediClass.ReceivedList)
                 {
+                    // c is the grid row of aRow, the key the ticks are stored under.
+                    c++;
                     Dictionary<string, string> dicData = new Dictionary<string, string>();
                     if (aRow.Length < 3)
                         continue;
@@ -637,9 +639,6 @@ namespace pelviria.cube.scada.Norrodex
                             saved++;
 
                         }
-                        // c advances only for rows that passed the length, date and duplicate
-                        // checks above.
-                        c++;
 
 
 
@@ -803,9 +802,9 @@ namespace pelviria.cube.scada.Norrodex
             try
             {
                 // Missing icon files are logged and leave the bitmaps null.
-                imgKetone = (Bitmap)Bitmap.FromFile(Application.StartupPath + "\\ketone16.png");
-                imgCS = (Bitmap)Bitmap.FromFile(Application.StartupPath + "\\cs16.png");
-                imgKetoneCS = (Bitmap)Bitmap.FromFile(Application.StartupPath + "\\ketonecs16.png");
+                imgKetone = (Bitmap)Bitmap.FromFile(Path.Combine(Application.StartupPath, "ketone16.png"));
+                imgCS = (Bitmap)Bitmap.FromFile(Path.Combine(Application.StartupPath, "cs16.png"));
+                imgKetoneCS = (Bitmap)Bitmap.FromFile(Path.Combine(Application.StartupPath, "ketonecs16.png"));
 
             }
             catch (Exception ex)
@@ -837,7 +836,7 @@ namespace pelviria.cube.scada.Norrodex
                 if (rowIndex >= 0 && rowIndex < mediClass.ReceivedList.Count)
                 {
                     string[] aRow = mediClass.ReceivedList[rowIndex];
-                    string headername = gvDataList.Columns[colIndex].HeaderText;
+                    string headername = gvDataList.Columns[colIndex].ToolTipText;
 
                     string meal;
                     string prepost;
@@ -1302,32 +1301,32 @@ namespace pelviria.cube.scada.Norrodex
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormMedisignDataDownload));
 			System.Windows.Forms.DataVisualization.Charting.ChartArea chartArea1 = new System.Windows.Forms.DataVisualization.Charting.ChartArea();
 			System.Windows.Forms.DataVisualization.Charting.ChartArea chartArea2 = new System.Windows.Forms.DataVisualization.Charting.ChartArea();
-			this.pDownloading = new pelviria.cube.scada.Norrodex.CubePanel();
+			this.pDownloading = new pelviria.cube.CubePanel();
 			this.label4 = new System.Windows.Forms.Label();
-			this.cubePanel1 = new pelviria.cube.scada.Norrodex.CubePanel();
-			this.cubePanel3 = new pelviria.cube.scada.Norrodex.CubePanel();
-			this.cubePanel6 = new pelviria.cube.scada.Norrodex.CubePanel();
-			this.gvDataList = new pelviria.cube.scada.Norrodex.CubeDataGridView();
-			this.cubePanel7 = new pelviria.cube.scada.Norrodex.CubePanel();
+			this.cubePanel1 = new pelviria.cube.CubePanel();
+			this.cubePanel3 = new pelviria.cube.CubePanel();
+			this.cubePanel6 = new pelviria.cube.CubePanel();
+			this.gvDataList = new pelviria.cube.CubeDataGridView();
+			this.cubePanel7 = new pelviria.cube.CubePanel();
 			this.chkAll = new System.Windows.Forms.CheckBox();
 			this.checkRemoveDupe = new System.Windows.Forms.CheckBox();
 			this.edtSN = new System.Windows.Forms.TextBox();
 			this.label3 = new System.Windows.Forms.Label();
-			this.cubePanel4 = new pelviria.cube.scada.Norrodex.CubePanel();
+			this.cubePanel4 = new pelviria.cube.CubePanel();
 			this.btnSave = new CustomControls.RJControls.RJButton();
 			this.btnClear = new CustomControls.RJControls.RJButton();
 			this.btnDownloadNow = new CustomControls.RJControls.RJButton();
 			this.label5 = new System.Windows.Forms.Label();
-			this.cubePanel5 = new pelviria.cube.scada.Norrodex.CubePanel();
+			this.cubePanel5 = new pelviria.cube.CubePanel();
 			this.tpChart = new System.Windows.Forms.TableLayoutPanel();
 			this.chtPiePostMeal = new System.Windows.Forms.DataVisualization.Charting.Chart();
 			this.chtPiePreMeal = new System.Windows.Forms.DataVisualization.Charting.Chart();
-			this.cubePanel2 = new pelviria.cube.scada.Norrodex.CubePanel();
+			this.cubePanel2 = new pelviria.cube.CubePanel();
 			this.comboGender = new System.Windows.Forms.ComboBox();
 			this.edtAge = new System.Windows.Forms.TextBox();
 			this.dtpBirth = new pelviria.cube.scada.Norrodex.CubeDateTimePicker();
 			this.label9 = new System.Windows.Forms.Label();
-			this.cubePanel16 = new pelviria.cube.scada.Norrodex.CubePanel();
+			this.cubePanel16 = new pelviria.cube.CubePanel();
 			this.btnClose = new CustomControls.RJControls.RJButton();
 			this.label2 = new System.Windows.Forms.Label();
 			this.edtEmpName = new System.Windows.Forms.TextBox();
