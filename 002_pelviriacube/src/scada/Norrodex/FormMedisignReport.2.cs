@@ -11,7 +11,7 @@ using System.Windows.Forms.DataVisualization.Charting;
 
 namespace pelviria.cube.scada.Norrodex
 {
-  public partial class FormMedisignReport : Form
+  public partial class FormNorrodexReport : Form
   {
     public void reloadTrend()
     {
@@ -86,10 +86,10 @@ namespace pelviria.cube.scada.Norrodex
           // keeps every row.
           if (comboTrendPrePost.SelectedIndex != 0) {
             if (comboTrendPrePost.SelectedIndex == 1) {
-              if (prepost != "Pré")
+              if (prepost != "Pre")
                 isfilter = false;
             } else if (comboTrendPrePost.SelectedIndex == 2) {
-              if (prepost != "Pós")
+              if (prepost != "Post")
                 isfilter = false;
             }
           }

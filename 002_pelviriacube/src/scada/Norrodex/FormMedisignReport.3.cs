@@ -8,7 +8,7 @@ using System.Windows.Forms.DataVisualization.Charting;
 
 namespace pelviria.cube.scada.Norrodex
 {
-    public partial class FormMedisignReport : Form
+    public partial class FormNorrodexReport : Form
     {
         /// <summary>
         /// Rebuilds the weekday and meal average column charts from dtEmpDataList, then works out
@@ -92,15 +92,15 @@ namespace pelviria.cube.scada.Norrodex
                 dicAvgDayPost.Add(DayOfWeek.Sunday.ToString(), new List<double>());
 
 
-                //CafedaManhã Almoço jantar Noite
-                dicAvgMealPre.Add("Café da Manhã", new List<double>());
-                dicAvgMealPre.Add("Almoço", new List<double>());
-                dicAvgMealPre.Add("jantar", new List<double>());
-                dicAvgMealPre.Add("Noite", new List<double>());
-                dicAvgMealPost.Add("Café da Manhã", new List<double>());
-                dicAvgMealPost.Add("Almoço", new List<double>());
-                dicAvgMealPost.Add("jantar", new List<double>());
-                dicAvgMealPost.Add("Noite", new List<double>());
+                //Breakfast Lunch Dinner Night
+                dicAvgMealPre.Add("Breakfast", new List<double>());
+                dicAvgMealPre.Add("Lunch", new List<double>());
+                dicAvgMealPre.Add("Dinner", new List<double>());
+                dicAvgMealPre.Add("Night", new List<double>());
+                dicAvgMealPost.Add("Breakfast", new List<double>());
+                dicAvgMealPost.Add("Lunch", new List<double>());
+                dicAvgMealPost.Add("Dinner", new List<double>());
+                dicAvgMealPost.Add("Night", new List<double>());
 
 
                 foreach (DataRow dr in dtEmpDataList.Rows)

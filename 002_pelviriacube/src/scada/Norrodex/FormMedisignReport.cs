@@ -1,5 +1,3 @@
-using DataGridViewNumericUpDownElements;
-using Medisign_Pill;
 using MySql.Data.MySqlClient;
 using System;
 using System.Collections.Generic;
@@ -7,11 +5,10 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using TradeWright.UI.Forms;
 
 namespace pelviria.cube.scada.Norrodex
 {
-    public partial class FormMedisignReport : Form
+    public partial class FormNorrodexReport : Form
     {
         /// <summary>
         /// Rebuilds every per-meal and per-day collection from the query result, then sizes the
@@ -565,7 +562,7 @@ namespace pelviria.cube.scada.Norrodex
                 if (r >= 0 && r < dtEmpDataList.Rows.Count)
                 {
                     DataRow dr = dtEmpDataList.Rows[r];
-                    string strColName = gvEmpDataList.Columns[c].HeaderText;
+                    string strColName = gvEmpDataList.Columns[c].ToolTipText;
 
                     string strPrePost = dr["Pre/Post"].ToString();
                     if (strPrePost == "Pre")
@@ -632,6 +629,7 @@ namespace pelviria.cube.scada.Norrodex
 
             dtpTo.Value = DateTime.Now;
             dtpFrom.Value = DateTime.Now.AddDays(iPrev);
+            if (drEmp != null) reloadEmp();
         }
 
         private void gvStatistics_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)

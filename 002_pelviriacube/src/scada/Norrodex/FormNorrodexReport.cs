@@ -12,6 +12,39 @@ namespace pelviria.cube.scada.Norrodex
 {
     public partial class FormNorrodexReport : Form
     {
+        /// <summary>
+        /// Loads drEmp's readings of the chosen period (ketone readings left out, as the charts
+        /// expect glucose only) and rebuilds the grids and charts from them.
+        /// </summary>
+        public void reloadEmp()
+        {
+            try
+            {
+                DMDB db = new DMDB("");
+                string strSql = "select * from diary_list where 아이디 = @id and kind <> 'Ketone' ";
+                strSql += " and date(datatime) >= @from and date(datatime) <= @to order by datatime, No";
+                var param = new System.Collections.Generic.Dictionary<string, object>();
+                param["@id"] = drEmp["아이디"].ToString();
+                param["@from"] = dtpFrom.Value.ToString("yyyy-MM-dd");
+                param["@to"] = dtpTo.Value.ToString("yyyy-MM-dd");
+                dtEmpDataList = db.sqlToDT(strSql, param);
+                gvEmpDataList.RowCount = dtEmpDataList.Rows.Count;
+                gvEmpDataList.Invalidate();
+
+                reloadGlucoseDefault();
+                reloadStatistics();
+                reloadTrend();
+                reloadHistogram();
+                reloadAverage();
+                reloadPieMeal();
+                isDrawChart = true;
+            }
+            catch (Exception ex)
+            {
+                cs.logError(ex, "[ERROR   ]");
+            }
+        }
+
         public void reloadPiePrePostMeal(Chart cht, Series ss, String aprepost, ref RectangleF rectMinMax)
         {
             try
