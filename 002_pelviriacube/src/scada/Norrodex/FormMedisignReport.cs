@@ -23,7 +23,7 @@ namespace pelviria.cube.scada.Norrodex
 
                 string strSql = @"select * from diary_list ";
                 strSql += " where  datatime >= '" + dtpFrom.Value.ToString("yyyy-MM-dd") + "' ";
-                strSql += " and    datatime <= '" + dtpTo.Value.ToString("yyyy-MM-dd") + "' ";
+                strSql += " and    date(datatime) <= '" + dtpTo.Value.ToString("yyyy-MM-dd") + "' ";
                 strSql += " and    kind <> 'Ketone' ";
                 #region [ Subject ]
                 // Doubling single quotes keeps the id inside the SQL string literal.
