@@ -34,7 +34,7 @@ namespace pelviria.cube.scada.Norrodex
             this.cubePanel1 = new CubePanel();
             this.cubePanel2 = new CubePanel();
             this.panel22 = new System.Windows.Forms.Panel();
-            this.cubePanel3 = new pelviria.cube.scada.Norrodex.CubePanel();
+            this.cubePanel3 = new pelviria.cube.CubePanel();
             this.rjButton2 = new CustomControls.RJControls.RJButton();
             this.edtRestoreFile = new System.Windows.Forms.TextBox();
             this.label1 = new System.Windows.Forms.Label();

@@ -165,9 +165,9 @@ namespace pelviria.cube.scada.Norrodex
             {
                 // If any icon fails to load, the column alignment loop is skipped too, but the
                 // date defaults below are still set.
-                imgKetone = (Bitmap)Bitmap.FromFile(Application.StartupPath + "\\ketone16.png");
-                imgCS = (Bitmap)Bitmap.FromFile(Application.StartupPath + "\\cs16.png");
-                imgKetoneCS = (Bitmap)Bitmap.FromFile(Application.StartupPath + "\\ketonecs16.png");
+                imgKetone = (Bitmap)Bitmap.FromFile(System.IO.Path.Combine(Application.StartupPath, "ketone16.png"));
+                imgCS = (Bitmap)Bitmap.FromFile(System.IO.Path.Combine(Application.StartupPath, "cs16.png"));
+                imgKetoneCS = (Bitmap)Bitmap.FromFile(System.IO.Path.Combine(Application.StartupPath, "ketonecs16.png"));
 
                 for(int k=0;k< gvEmpDataList.Columns.Count; k++)
                 {

@@ -1,4 +1,3 @@
-using pelviria.cube.basic;
 
 namespace pelviria.cube.scada.Norrodex
 {

@@ -1,4 +1,3 @@
-using pelviria.cube.basic;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -190,7 +189,7 @@ namespace pelviria.cube.scada.Norrodex
 
                 // These flag updates run before the SELECT below, whose Normal count reads
                 // ValueResult = 1.
-                string sql = $"UPDATE diary_list SET ValorResult = 0 WHERE (VALUE >= target_min) AND (VALUE <= target_max) AND datatime >= '{fromDate}' AND datatime <= '{toDate}';";
+                string sql = $"UPDATE diary_list SET ValueResult = 0 WHERE (VALUE >= target_min) AND (VALUE <= target_max) AND datatime >= '{fromDate}' AND datatime <= '{toDate}';";
                 sql += $"UPDATE diary_list SET ValueResult = 1 WHERE(VALUE >= target_min) AND(VALUE <= target_max); ";
 
                 cdb.sqlExec(sql);

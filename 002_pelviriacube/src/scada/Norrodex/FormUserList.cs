@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using CustomControls.RJControls;
 
-using pelviria.cube.scada.Norrodex.info;
 
 namespace pelviria.cube.scada.Norrodex
 {
