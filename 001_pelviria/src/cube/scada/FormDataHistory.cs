@@ -200,7 +200,7 @@ namespace pelviria.cube.scada
                 // bound is therefore the dtpFrom date at the dtpTimeFrom time, e.g. "<date>
                 // 06:00:00" for a 06:00 start.
                 sql += " and datatime >= '" + dtpFrom.Value.ToString("yyyy-MM-dd " + dtpTimeFrom.Value.ToString("HH:mm:ss")) + "' ";
-                sql += " and datatime < '" + dtpFrom.Value.AddDays(1).ToString("yyyy-MM-dd " + dtpTimeTo.Value.ToString("HH:mm:ss")) + "' ";
+                sql += " and datatime < '" + dtpTo.Value.ToString("yyyy-MM-dd " + dtpTimeTo.Value.ToString("HH:mm:ss")) + "' ";
                 sql += " group by datatime order by datatime";
 
                 dtTime = dkdb.sqlToDT(sql);
@@ -224,7 +224,7 @@ namespace pelviria.cube.scada
                 sql = "select * from raw where tag in (" + string.Join(",", lTag) + ") ";
                
                 sql += " and datatime >= '" + dtpFrom.Value.ToString("yyyy-MM-dd " + dtpTimeFrom.Value.ToString("HH:mm:ss")) + "' ";
-                sql += " and datatime < '" + dtpFrom.Value.AddDays(1).ToString("yyyy-MM-dd " + dtpTimeTo.Value.ToString("HH:mm:ss")) + "' ";
+                sql += " and datatime < '" + dtpTo.Value.ToString("yyyy-MM-dd " + dtpTimeTo.Value.ToString("HH:mm:ss")) + "' ";
 
                 sql += " order by eq, tag, datatime";
                 this.dt = dkdb.sqlToDT(sql);

@@ -35,9 +35,9 @@ namespace pelviria.cube.scada
         /// </summary>
         private void InitializeComponent()
         {
-            this.pTagGrpBack = new pelviria.cube.cube.CubePanel();
-            this.pTagGrp = new pelviria.cube.cube.CubePanel();
-            this.cubePanel2 = new pelviria.cube.cube.CubePanel();
+            this.pTagGrpBack = new pelviria.cube.CubePanel();
+            this.pTagGrp = new pelviria.cube.CubePanel();
+            this.cubePanel2 = new pelviria.cube.CubePanel();
             this.pTagGrpBack.SuspendLayout();
             this.SuspendLayout();
             // 

@@ -1,4 +1,3 @@
-using DataGridWithFilter.DataGridWithFilter;
 using pelviria.cube.cube;
 using System.Drawing;
 using System.Windows.Forms;
@@ -35,9 +34,9 @@ namespace pelviria.cube.scada
         private void InitializeComponent()
         {
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
-            this.pContent = new pelviria.cube.cube.CubePanel();
-            this.gv = new DataGridWithFilter.DataGridWithFilter.CubeDataGridView();
-            this.cubePanel2 = new pelviria.cube.cube.CubePanel();
+            this.pContent = new pelviria.cube.CubePanel();
+            this.gv = new pelviria.cube.CubeDataGridView();
+            this.cubePanel2 = new pelviria.cube.CubePanel();
             this.txtTagGrp = new pelviria.cube.cube.CubeLabel();
             this.pContent.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.gv)).BeginInit();

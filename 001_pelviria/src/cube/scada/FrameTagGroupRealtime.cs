@@ -1,4 +1,3 @@
-using DataGridWithFilter.DataGridWithFilter;
 using pelviria.cube.cube;
 using pelviria.cube.scada.ZALRIVIA;
 using System;

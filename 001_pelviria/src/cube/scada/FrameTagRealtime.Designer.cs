@@ -1,4 +1,3 @@
-using DataGridWithFilter.DataGridWithFilter;
 using pelviria.cube.cube;
 using Menporul.Windows.Controls;
 using System.ComponentModel;
@@ -36,9 +35,9 @@ namespace pelviria.cube.scada
         private void InitializeComponent()
         {
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
-            this.cubePanel2 = new pelviria.cube.cube.CubePanel();
-            this.gv = new DataGridWithFilter.DataGridWithFilter.CubeDataGridView();
-            this.cubePanel1 = new pelviria.cube.cube.CubePanel();
+            this.cubePanel2 = new pelviria.cube.CubePanel();
+            this.gv = new pelviria.cube.CubeDataGridView();
+            this.cubePanel1 = new pelviria.cube.CubePanel();
             this.txtTitle = new pelviria.cube.cube.CubeLabel();
             this.cubePanel2.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.gv)).BeginInit();

@@ -1,4 +1,3 @@
-using pelviria.cube.usercontrol;
 
 namespace pelviria.cube.scada.ZALRIVIA
 {

@@ -1,6 +1,3 @@
-using pelviria.cube.usercontrol;
-using pelviria.dbio;
-using pelviria.global.area;
 using System;
 using System.Windows.Forms;
 

@@ -1,7 +1,3 @@
-using pelviria.cube.common;
-using pelviria.cube.devicemanagement;
-using pelviria.cube.scada.common;
-using pelviria.cube.Control;
 
 namespace pelviria.cube.scada.ZALRIVIA
 {

@@ -1,12 +1,8 @@
 using System;
 using System.Windows.Forms;
-using pelviria.cube.common;
-using pelviria.cube.devicemanagement;
-using pelviria.cube.scada.common;
 
 using Tulpep.NotificationWindow;
 using System.Data.SqlClient;
-using pelviria.cube.Control;
 using TradeWright.UI.Forms;
 
 namespace pelviria.cube.scada.ZALRIVIA

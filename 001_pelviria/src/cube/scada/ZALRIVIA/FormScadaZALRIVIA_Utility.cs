@@ -1,5 +1,3 @@
-using pelviria.cube.scada.ZALRIVIA.Properties;
-using MySql.Data.MySqlClient.Memcached;
 using System;
 using System.Windows.Forms;
 using TradeWright.UI.Forms;
