@@ -107,6 +107,6 @@ CREATE TABLE IF NOT EXISTS raw (
 
 CREATE OR REPLACE VIEW v_tag_current AS
   SELECT r.tag, r.value, r.datatime FROM raw r
-  JOIN (SELECT tag, MAX(idx) AS idx FROM raw GROUP BY tag) m ON m.idx = r.idx;
+  JOIN (SELECT tag, MAX(datatime) AS datatime FROM raw GROUP BY tag) m ON m.tag = r.tag AND m.datatime = r.datatime;
 
 -- tag_list seed: the tags the ZALRIVIA screens name
