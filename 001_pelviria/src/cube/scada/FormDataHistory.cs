@@ -312,7 +312,6 @@ namespace pelviria.cube.scada
                 {
                 try
                 {
-                    gv.RowCount = dt.Rows.Count;
 
                     gv.Columns.Clear();
                     gv.Columns.Add("colDataTime", "Time");
@@ -848,6 +847,8 @@ namespace pelviria.cube.scada
             gvTagList.TabIndex = 4;
             gvTagList.VirtualMode = true;
             gvTagList.CellMouseClick += gvTagList_CellMouseClick;
+            // Mono raises no CellMouseClick for a column header click (.NET raises both).
+            if (Type.GetType("Mono.Runtime") != null) gvTagList.ColumnHeaderMouseClick += gvTagList_CellMouseClick;
             gvTagList.CellValueNeeded += gvTagList_CellValueNeeded;
             // 
             // Column1
