@@ -12,7 +12,7 @@ using Xunit;
 
 namespace pelviria.Tests
 {
-    /// <summary>SCADA live screens and history against MariaDB (own database pelviria_t_scada).</summary>
+    /// <summary>SCADA live screens and history against MariaDB (own database pelviria_t_scada, the shipped schema and tag_list seed).</summary>
     public class ScadaScreenTests
     {
         const string Conn = "Server=localhost;Database=pelviria_t_scada;Uid=pelviria;Pwd=pelviria;CharSet=utf8mb4;";
@@ -78,7 +78,8 @@ namespace pelviria.Tests
         [Fact]
         public void Main_mimic_shows_each_tags_value_and_unit_and_follows_tag_list()
         {
-            Db("insert into tag_list (설비, 태그, 값, 단위) values ('R201', 'WI-01_PV', '12.5', 'kg'), ('R201', 'V-101', '1', ''), ('UT', 'LI-281', '40', '%')");
+            Db("update tag_list set 값 = '12.5' where 태그 = 'WI-01_PV'; update tag_list set 값 = '1' where 태그 = 'V-101';" +
+               " update tag_list set 값 = '40' where 태그 = 'LI-281'; delete from tag_list where 태그 = 'T-011_PV'");
             var f = Open(new FormScadaZALRIVIA_Main());
             var pv = Grid(f, "taggrpR201PV");
             Assert.True(Until(() => Cell(pv, "WI-01_PV") == "12.5kg"));
@@ -95,7 +96,8 @@ namespace pelviria.Tests
         [Fact]
         public void R202_and_Utility_mimics_show_their_groups()
         {
-            Db("insert into tag_list (태그, 값, 단위) values ('TI-021_PV', '65.2', '℃'), ('TI-211', '18', '℃'), ('P01', '1', '')");
+            Db("update tag_list set 값 = '65.2' where 태그 = 'TI-021_PV'; update tag_list set 값 = '18' where 태그 = 'TI-211';" +
+               " update tag_list set 값 = '1' where 태그 = 'P01'");
             var r202 = Open(new FormScadaZALRIVIA_R202());
             var util = Open(new FormScadaZALRIVIA_Utility());
             Assert.True(Until(() => Cell(Grid(r202, "taggrpR202PV"), "TI-021_PV") == "65.2℃"));
@@ -136,7 +138,7 @@ namespace pelviria.Tests
         public void History_header_click_clears_and_checks_all_and_Load_gives_one_row_per_timestamp_and_column_per_checked_tag()
         {
             string y = DateTime.Today.AddDays(-1).ToString("yyyy-MM-dd ");
-            Db("insert into tag_list (설비, 태그, 설명) values ('UT', 'LI-281', '레벨'), ('UT', 'PV511_PV', '압력'), ('UT', 'TI511_PV', '온도')");
+            Db("delete from tag_list; insert into tag_list (설비, 태그, 설명) values ('UT', 'LI-281', '레벨'), ('UT', 'PV511_PV', '압력'), ('UT', 'TI511_PV', '온도')");
             Db("insert into raw (eq, datatime, tag, value) values ('e', '" + y + "10:00:00', 'TI511_PV', 1), ('e', '" + y + "10:00:01', 'TI511_PV', 2)," +
                " ('e', '" + y + "10:00:00', 'LI-281', 5), ('e', '" + y + "10:00:01', 'LI-281', 6), ('e', '" + y + "10:00:00', 'PV511_PV', 9)");
             var f = Open(new FormDataHistory());
@@ -163,7 +165,7 @@ namespace pelviria.Tests
         public void History_presets_bound_the_range_to_today_yesterday_and_the_seven_days_before_today()
         {
             Func<int, string, string> at = (d, t) => DateTime.Today.AddDays(d).ToString("yyyy-MM-dd ") + t;
-            Db("insert into tag_list (태그) values ('TI511_PV')");
+            Db("delete from tag_list; insert into tag_list (태그) values ('TI511_PV')");
             Db("insert into raw (eq, datatime, tag, value) values " + string.Join(",",
                 new[] { at(-8, "12:00:00"), at(-7, "00:00:00"), at(-1, "00:00:00"), at(-1, "23:58:59"), at(0, "00:00:00") }
                 .Select(t => "('e', '" + t + "', 'TI511_PV', 1)")));
@@ -179,7 +181,6 @@ namespace pelviria.Tests
         public void Tag_list_registers_every_group_once_and_repaints_each_group_every_poll()
         {
             CubeEq.fTagList.lFrameTagGrp.Clear();
-            Db("insert into tag_list (태그, 값) values ('V-281', '1')");
             var f = Open(new FormScadaZALRIVIA_Utility());
             var groups = T.All(f).OfType<FrameTagGroupRealtime>().ToList();
             Assert.Equal(10, groups.Count);
