@@ -108,12 +108,13 @@ namespace pelviria.Tests
         }
 
         [Fact]
-        public void Overview_shows_tag_value_and_time_of_each_tags_latest_raw_row_and_follows_raw()
+        public void Overview_shows_tag_value_and_time_of_every_tags_latest_raw_row_and_follows_raw()
         {
-            Db("insert into raw (eq, datatime, tag, value) values ('e', '2026-01-02 10:00:05', 'TI511_PV', 71.5), ('e', '2026-01-02 09:00:00', 'LI-281', 40)," +
-               " ('e', '2026-01-02 09:59:00', 'TI511_PV', 69)");
+            Db("insert into raw (eq, datatime, tag, value) select 설비, '2026-01-02 09:00:00', 태그, 40 from tag_list;" +
+               " insert into raw (eq, datatime, tag, value) values ('e', '2026-01-02 10:00:05', 'TI511_PV', 71.5), ('e', '2026-01-02 09:59:00', 'TI511_PV', 69)");
             var f = Open(new FormOverview());
             var gv = T.All(f).OfType<DataGridView>().Single();
+            Assert.Equal(180, gv.ColumnCount);
             Assert.Equal(new[] { "TI511_PV", "71.5", "10:00:05" }, new[] { 0, 1, 2 }.Select(r => Cell(gv, "TI511_PV", r)));
             Assert.Equal("40", Cell(gv, "LI-281", 1));
 

@@ -50,8 +50,9 @@ namespace pelviria.cube.scada
 
             gv.Columns.Clear();
             // Leaves 5 px of slack per column. For example, gv.Width 1008 with 4 tags gives 1008 /
-            // 4 - 5 = 247.
-            int wd = gv.Width / lTag.Count - 5;
+            // 4 - 5 = 247. Many tags scroll at 80 px each instead: a width under the column's
+            // minimum throws, and the overview stayed empty.
+            int wd = Math.Max(gv.Width / lTag.Count - 5, 80);
 
             for (int i = 0; i < lTag.Count; i++)
             {
