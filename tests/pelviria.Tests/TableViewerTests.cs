@@ -113,7 +113,11 @@ namespace pelviria.Tests
                 Assert.Equal("조회 데이터 건수 : 2건", f.txtCnt.Text);
                 Assert.Equal(new[] { "idx", "품명" }, f.gv.Columns.Cast<DataGridViewColumn>().Select(c => c.Name));
             }
-            finally { main.Hide(); }
+            finally
+            {
+                foreach (Form d in main.dicForm.Values) d.Dispose();
+                main.Dispose();
+            }
         }
 
         [Theory]
@@ -173,7 +177,7 @@ namespace pelviria.Tests
         public void Excel_export_writes_captions_field_comments_the_hint_row_and_the_data()
         {
             var db = Db();
-            new FormTableViewer { table = "부품" }.makeTableSetting();
+            using (var v = new FormTableViewer { table = "부품" }) v.makeTableSetting();
             db.sqlExec("update _table_setting set 명칭 = '부품명' where 필드 = '품명'; update _table_setting set 표시 = 0 where 필드 = '수량';" +
                 "insert into _table_field_sublist (테이블, 필드, 번호, 항목) values ('부품', '사용', 1, '사용'), ('부품', '사용', 0, '미사용')");
             var f = Open("부품", "");
