@@ -6,7 +6,7 @@ using System.Windows.Forms.DataVisualization.Charting;
 
 namespace pelviria.cube.scada.Norrodex
 {
-    public partial class FormMedisignUserManager : Form
+    public partial class FormNorrodexUserManager : Form
     {
 		#region glu 추가 메뉴
 		

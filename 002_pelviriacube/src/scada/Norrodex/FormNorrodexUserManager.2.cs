@@ -1,4 +1,3 @@
-using DataGridWithFilter;
 using MySql.Data.MySqlClient;
 using System;
 using System.Collections.Generic;
@@ -753,7 +752,7 @@ namespace pelviria.cube.scada.Norrodex
             try
             {
                 dtEmpDataList.PrimaryKey = new DataColumn[1] { dtEmpDataList.Columns[0] };
-                DataRow dr = dtEmpDataList.Rows.Find(idx);
+                DataRow dr = dtEmpDataList.Rows.Find(cs.strToInt(idx));
                 if (dr != null)
                 {
                     int rr = dtEmpDataList.Rows.IndexOf(dr);

@@ -1,4 +1,3 @@
-using pelviria.cube.db;
 using System;
 using System.Data;
 using System.Drawing;
@@ -11,9 +10,9 @@ namespace pelviria.cube.scada.Norrodex {
                 // The icons are loaded from files beside the executable. Image.FromFile keeps each
                 // file locked while the bitmap lives, and a missing file throws and skips the rest
                 // of the setup below, including the combo lists.
-                imgKetone = (Bitmap)Image.FromFile(Application.StartupPath + "\\ketone16.png");
-                imgCS = (Bitmap)Image.FromFile(Application.StartupPath + "\\cs16.png");
-                imgKetoneCS = (Bitmap)Image.FromFile(Application.StartupPath + "\\ketonecs16.png");
+                imgKetone = (Bitmap)Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "ketone16.png"));
+                imgCS = (Bitmap)Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "cs16.png"));
+                imgKetoneCS = (Bitmap)Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "ketonecs16.png"));
 
                 colKetone.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
                 Column15.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;

@@ -850,7 +850,7 @@ namespace pelviria.cube.scada.Norrodex
             {
                 // The download dialog is modal, and the diary list is reloaded only after it
                 // closes, so new readings show at once.
-                FormNorrodexDataDownload frm = new FormNorrodexDataDownload(drEmp);
+                FormMedisignDataDownload frm = new FormMedisignDataDownload(drEmp);
                 frm.ShowDialog();
 
                 reloadEmpDataList(null, true);
@@ -870,13 +870,13 @@ namespace pelviria.cube.scada.Norrodex
         public string getEmpDataMeal()
         {
             if (chkMealBreakfast.Checked)
-                return "Café da Manhã";
+                return "Breakfast";
             else if (chkMealLunch.Checked)
-                return "Almoço";
+                return "Lunch";
             else if (chkMealDinner.Checked)
-                return "jantar";
+                return "Dinner";
             else if (chkMealNight.Checked)
-                return "Noite";
+                return "Night";
             else
                 return "";
         }
@@ -888,9 +888,9 @@ namespace pelviria.cube.scada.Norrodex
         public string getEmpDataMealPrePost()
         {
             if (chkMealPre.Checked)
-                return "Pré";
+                return "Pre";
             else if (chkMealPost.Checked)
-                return "Pós";
+                return "Post";
             else if (chkMealPrePostNone.Checked)
                 return "";
             else
