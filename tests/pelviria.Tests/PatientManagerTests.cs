@@ -205,6 +205,28 @@ namespace pelviria.Tests
         }
 
         [Fact]
+        public void Toolbar_opens_download_settings_meter_report_lists_and_backup_and_close_asks_first()
+        {
+            var f = Open(Ana, AnaRange);
+            Assert.Contains("Por favor, selecionar um ID do Paciente", Answer(f, "btnReport", "OK").Single());
+            Press(f, "btmEmpReload");
+            ClickRow(f, "gvEmpList", 0);
+            var opened = new List<string>();
+            foreach (string b in new[] { "btnDownloadToEmp", "btnDownload", "btnMeter", "btnReport", "btnDataList", "btnStatistical", "btnBackup" })
+                T.WithDialogs(() => Press(f, b), d =>
+                {
+                    var emp = d.GetType().GetField("drEmp", Any);
+                    opened.Add(d.GetType().Name + (emp != null ? ":" + ((DataRow)emp.GetValue(d))["아이디"] : ""));
+                    d.BeginInvoke(new Action(d.Close));
+                });
+            Assert.Equal(new[] { "FormMedisignDataDownload:202401-0002", "FormNorrodexSetting", "FormNorrodexEqSetting", "FormNorrodexReport:202401-0002",
+                "FormNorrodexDataList", "FormNorrodexStatistics", "FormNorrodexDataBackup" }, opened);
+            Assert.Contains("Sair do programa?", Answer(f, "btnClose", "Não").Single());
+            Assert.False(f.IsDisposed);
+            f.Close();
+        }
+
+        [Fact]
         public void New_id_continues_this_months_highest_number_and_reuses_an_unsaved_reservation()
         {
             var f = Open("insert into 인원_목록 (아이디, 삭제예약) values ('" + Month + "-0012', 0), ('" + Month + "-0013', 1), ('199901-0050', 0)");
