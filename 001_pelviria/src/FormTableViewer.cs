@@ -71,8 +71,8 @@ namespace pelviria
         {
             InitializeComponent();
             pf = new ();
-            pf.AddFontFile("font\\" + cs._FONT);
-            this.Font = new Font(pf.Families[0], 10);
+            pf.AddFontFile(Path.Combine("font", cs._FONT));
+            this.Font = new Font(pf.Families[0].Name, 10);
             this.gv.Font = this.Font;
             Width = 900;
         }
@@ -395,7 +395,7 @@ namespace pelviria
                         }
 
                         if (whereadd == "")
-                            whereadd = l[1];
+                            whereadd = l[1].Split('@')[0];
                     }
                     else if (k == "sqlfile")//custom SQL
                     {
@@ -443,7 +443,7 @@ namespace pelviria
                 }
 
                 if (where == "")
-                    where = awhere;
+                    where = awhere.Split('@')[0];
             }
 
             Thread t = new Thread(new ThreadStart(() => doReload()));
@@ -466,7 +466,7 @@ namespace pelviria
             }
 
             if (where == "")
-                where = awhere;
+                where = awhere.Split('@')[0];
 
             doReload();
         }
@@ -641,6 +641,9 @@ namespace pelviria
 						lwa.Add("(" + string.Join(" OR ", lwf) + ")");
 					}
 				}
+
+				if (lw.Count + lwa.Count > 0)
+					esql = esql + " where " + string.Join(" and ", lw.Concat(lwa));
 
                 if (orderspecial == "")
                 {
@@ -1239,9 +1242,9 @@ namespace pelviria
 				Dictionary<string,DataRow> dic = new Dictionary<string,DataRow>();
 
                 string sqld = "SELECT tbl.column_name as 필드, 명칭, tbl.data_type, 그룹, 필드순서, 파일 FROM `information_schema`.`columns` AS tbl ";
-                sqld += "LEFT JOIN _table_setting ts ON ts.필드 = TBL.COLUMN_NAME AND ts.테이블 = tbl.TABLE_NAME ";
+                sqld += "LEFT JOIN _table_setting ts ON ts.필드 = tbl.COLUMN_NAME AND ts.테이블 = tbl.TABLE_NAME ";
                 sqld += "where  `table_schema` = '" + dbbase.db + "' and `table_name` = '" + table + "' ";
-                sqld += " and 표시 = 1 ";
+                sqld += " and ifnull(표시, 1) = 1 ";
 				sqld += " order by 그룹순서 desc, 필드순서 desc, tbl.ordinal_position desc";
 
 				DataTable dtd = db.sqlToDT(sqld);
@@ -1788,7 +1791,7 @@ namespace pelviria
             {
                 string sqlft = "INSERT INTO _table_setting(테이블, 필드) ";
                 sqlft = sqlft + "SELECT '" + table + "', tbl.column_name FROM `information_schema`.`columns` AS tbl ";
-                sqlft = sqlft + "WHERE tbl.TABLE_SCHEMA = '" + dbbase.db + "' and TBL.TABLE_NAME = '" + table + "' ";
+                sqlft = sqlft + "WHERE tbl.TABLE_SCHEMA = '" + dbbase.db + "' and tbl.TABLE_NAME = '" + table + "' ";
                 sqlft += "AND upper(column_name) NOT IN( ";
                 sqlft += "SELECT upper(필드) FROM _table_setting ";
                 sqlft = sqlft + "WHERE 테이블 = '" + table + "' and 필드 is not null) ";
@@ -1807,6 +1810,7 @@ namespace pelviria
 
         private void 명칭저장ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            makeTableSetting();
             try
             {
                 string col = gv.FocusedColumn.FieldName.ToUpper();
@@ -2284,7 +2288,7 @@ namespace pelviria
 				{
 					string type = drd["data_type"].ToString();
 					string maxlen = drd["character_maximum_length"].ToString();
-					string sql1 = "ALTER TABLE `" + table + "` MODIFY COLUMN `" + col + "` " + type + "(" + maxlen + ") AFTER `" + scol + "`;";
+					string sql1 = "ALTER TABLE `" + table + "` MODIFY COLUMN `" + col + "` " + type + (maxlen == "" ? "" : "(" + maxlen + ")") + " AFTER `" + scol + "`;";
 
 					db.sqlExec(sql1);
 					reload("");

@@ -64,9 +64,9 @@ namespace pelviria.Tests
             Assert.Equal("Lista de informação", ws.Cell("C2").GetString());
             Assert.StartsWith("Período para ", ws.Cell("C3").GetString());
             Assert.Equal("SN", ws.Cell("C5").GetString());
-            Assert.Equal(new[] { "P002", "NX2", "mmol/L" }, new[] { "B6", "C6", "M6" }.Select(a => ws.Cell(a).GetString()));
-            Assert.Equal(2.0, ws.Cell("F6").GetDouble());
-            Assert.Equal("Dinner", ws.Cell("G7").GetString());
+            Assert.Equal(new[] { "P002", "NX2", "mmol/L" }, new[] { "B6", "C6", "N6" }.Select(a => ws.Cell(a).GetString()));
+            Assert.Equal(2.0, ws.Cell("H6").GetDouble());
+            Assert.Equal("Dinner", ws.Cell("F7").GetString());
             Assert.True(ws.Cell("A8").IsEmpty());
             f.Close();
         }
