@@ -11,7 +11,7 @@ using Xunit;
 
 namespace pelviria.Tests
 {
-    public class PatientManagerTests
+    public class PatientManagerTests : IDisposable
     {
         const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
         static readonly string Month = DateTime.Now.ToString("yyyyMM");
@@ -29,6 +29,10 @@ namespace pelviria.Tests
             T.Pump();
             return f;
         }
+
+        /// <summary>Closes the windows a test opened (the screen, its toasts), so that none is left for the next test.</summary>
+        readonly List<Form> before = Application.OpenForms.Cast<Form>().ToList();
+        public void Dispose() { foreach (Form x in Application.OpenForms.Cast<Form>().Except(before).ToList()) x.Close(); }
 
         static C Get<C>(Form f, string field) => (C)typeof(FormNorrodexUserManager).GetField(field, Any).GetValue(f);
         static string Txt(Form f, string field) => Get<Control>(f, field).Text;
@@ -86,7 +90,6 @@ namespace pelviria.Tests
             Assert.Equal("Maria|29|F|0", p["성명"] + "|" + p["나이"] + "|" + p["성별"] + "|" + p["삭제예약"]);
             Assert.Equal(1, Count("select count(*) from target_range where 아이디 = '" + id + "' and 날짜 = date('now', 'localtime')"));
             Assert.Equal(1, Get<DataGridView>(f, "gvEmpList").RowCount);
-            f.Close();
         }
 
         [Fact]
@@ -117,7 +120,6 @@ namespace pelviria.Tests
             Assert.Equal("Ana|F|29", Txt(f, "UserName") + "|" + Txt(f, "comboGender") + "|" + Txt(f, "Age"));
             Assert.Equal("150", Txt(f, "Pre_meal_max"));
             Assert.Equal("99", Cell(f, 0, "Value"));
-            f.Close();
         }
 
         [Fact]
@@ -131,7 +133,6 @@ namespace pelviria.Tests
             Answer(f, "btnEmpInfoDelete", "Yes");
             Assert.Equal(0, Count("select count(*) from 인원_목록") + Count("select count(*) from target_range"));
             Assert.Equal(0, Get<DataGridView>(f, "gvEmpList").RowCount);
-            f.Close();
         }
 
         [Fact]
@@ -161,7 +162,6 @@ namespace pelviria.Tests
             Answer(f, "btn_delete", "Yes");
             Assert.Null(Row(today));
             Assert.Equal(1, Count("select count(*) from target_range"));
-            f.Close();
         }
 
         [Fact]
@@ -201,7 +201,6 @@ namespace pelviria.Tests
             Answer(f, "btnEmpDataDelete", "Yes");
             Assert.Equal("1", string.Join(",", new DMDB("").sqlToDT("select No from diary_list").Rows.Cast<DataRow>().Select(x => x[0])));
             Assert.Equal(1, gv.RowCount);
-            f.Close();
         }
 
         [Fact]
@@ -223,7 +222,6 @@ namespace pelviria.Tests
                 "FormNorrodexDataList", "FormNorrodexStatistics", "FormNorrodexDataBackup" }, opened);
             Assert.Contains("Sair do programa?", Answer(f, "btnClose", "Não").Single());
             Assert.False(f.IsDisposed);
-            f.Close();
         }
 
         [Fact]
@@ -232,7 +230,6 @@ namespace pelviria.Tests
             var f = Open("insert into 인원_목록 (아이디, 삭제예약) values ('" + Month + "-0012', 0), ('" + Month + "-0013', 1), ('199901-0050', 0)");
             Assert.Equal(Month + "-0013", f.doFindUserID());
             Assert.Equal(0, Count("select count(*) from 인원_목록 where 삭제예약 = 1"));
-            f.Close();
         }
 
         [Fact]
@@ -245,7 +242,6 @@ namespace pelviria.Tests
             // Rows newest first: 23:00 night, 13:00 after lunch, 08:00 after breakfast, 06:30 before breakfast.
             var got = Enumerable.Range(0, 4).Select(r => { ClickRow(f, "gvEmpDataList", r); return Txt(f, "edtDataTargetMin") + "~" + Txt(f, "edtDataTargetMax"); });
             Assert.Equal(new[] { "70~140", "70~180", "70~180", "70~130" }, got);
-            f.Close();
         }
 
         [Fact]
@@ -268,7 +264,6 @@ namespace pelviria.Tests
             Set(f, "edtDataValue", "1.5");
             Press(f, "btnEmpDataSave");
             Assert.Equal("99.11|156.15", Row("select Value from diary_list where No = 1")[0] + "|" + Row("select Value from diary_list where No = 2")[0]);
-            f.Close();
         }
     }
 }
