@@ -1,0 +1,48 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Threading;
+using Xunit.Runners;
+
+namespace pelviria.Tests
+{
+    /// <summary>
+    /// Runs this assembly's tests in this process from the output folder (so Application.StartupPath is
+    /// the folder with sql/, menu/, font/), prints failures and a closing "N passed, N failed" line.
+    /// </summary>
+    static class Program
+    {
+        static readonly object lockOut = new object();
+
+        [STAThread]
+        static int Main(string[] args)
+        {
+            int passed = 0, failed = 0, skipped = 0;
+            var done = new ManualResetEvent(false);
+            using (var runner = AssemblyRunner.WithoutAppDomain(typeof(Program).Assembly.Location))
+            {
+                runner.OnTestPassed = i => { lock (lockOut) { passed++; Console.WriteLine("  [PASS] " + i.TestDisplayName); } };
+                runner.OnTestSkipped = i => { lock (lockOut) skipped++; };
+                runner.OnTestFailed = i =>
+                {
+                    lock (lockOut)
+                    {
+                        failed++;
+                        Console.WriteLine("  [FAIL] " + i.TestDisplayName + Environment.NewLine + i.ExceptionMessage + Environment.NewLine + i.ExceptionStackTrace);
+                    }
+                };
+                runner.OnExecutionComplete = i => done.Set();
+                runner.Start(new AssemblyRunnerStartOptions { Parallel = false, TypesToRun = args });
+                done.WaitOne();
+            }
+            Console.WriteLine("tests: " + passed + " passed, " + failed + " failed" + (skipped > 0 ? ", " + skipped + " skipped" : ""));
+            Console.Out.Flush();
+            // Ends at once, without finalizers: the screens' controls cannot be finalized once their
+            // X connection is gone, and their poll threads never end (the program itself kills its process).
+            _exit(failed > 0 || passed == 0 ? 1 : 0);
+            return 0;
+        }
+
+        [DllImport("libc")]
+        static extern void _exit(int status);
+    }
+}
