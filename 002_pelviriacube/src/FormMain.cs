@@ -153,7 +153,7 @@ namespace pelviria.cube
                 string imgFile = Application.StartupPath + @"\image\" + cs._APP + ".png";
                 if (File.Exists(imgFile))
                 {
-                    pLogo.BackgroundImage = Image.FromFile(imgFile);
+                    pLogo.BackgroundImage = Image.FromFile(imgFile.Replace('\\', Path.DirectorySeparatorChar));
                     pLogo.BackgroundImageLayout = ImageLayout.Zoom;
                 }
 
