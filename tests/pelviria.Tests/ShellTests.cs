@@ -95,7 +95,9 @@ namespace pelviria.Tests
             var app = Process.Start(psi);
             try
             {
-                string win = Run("xdotool", "search --sync --onlyvisible --name ^Login$").Split('\n')[0];
+                string win = "";
+                for (int i = 0; i < 100 && win == ""; i++, System.Threading.Thread.Sleep(200))
+                    win = Run("xdotool", "search --onlyvisible --name ^Login$").Split('\n')[0];
                 var geo = Run("xdotool", "getwindowgeometry --shell " + win).Split('\n')
                     .Select(l => l.Split('=')).ToDictionary(a => a[0], a => int.Parse(a[1]));
                 Run("xdotool", "mousemove " + (geo["X"] + 242) + " " + (geo["Y"] + 109) + " click 1");

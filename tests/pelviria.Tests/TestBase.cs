@@ -20,18 +20,29 @@ namespace pelviria.Tests
             File.WriteAllLines(Path.Combine(Dir, "localparam.ini"), settings);
             File.Delete(Path.Combine(Dir, "db.sqlite3"));
             Directory.SetCurrentDirectory(Dir);
+            // Mono's file dialogs open on ~/Desktop and stop on a message box where it is missing
+            Directory.CreateDirectory(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "Desktop"));
         }
 
-        /// <summary>Runs action while a timer answers each modal dialog that opens: answer gets the dialog and closes it.</summary>
+        /// <summary>
+        /// Runs action while a timer answers each modal dialog that opens: answer gets the dialog and
+        /// closes it. A dialog still open 2 s after its answer (e.g. a file dialog still loading) is answered again.
+        /// </summary>
         public static void WithDialogs(Action action, Action<Form> answer)
         {
-            var seen = new System.Collections.Generic.HashSet<Form>();
+            var answered = new System.Collections.Generic.Dictionary<Form, DateTime>();
             var timer = new System.Windows.Forms.Timer { Interval = 200 };
             timer.Tick += (s, e) =>
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                    if (f.Modal && f.Visible && seen.Add(f))
+                {
+                    DateTime last;
+                    if (f.Modal && f.Visible && (!answered.TryGetValue(f, out last) || (DateTime.Now - last).TotalSeconds > 2))
+                    {
+                        answered[f] = DateTime.Now;
                         answer(f);
+                    }
+                }
             };
             timer.Start();
             try { action(); }
