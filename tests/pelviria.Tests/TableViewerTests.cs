@@ -37,6 +37,8 @@ namespace pelviria.Tests
                 "insert into 부품 (품명, 수량, 입고일, 사용) values ('볼트', 10, '2024-01-02', 1), ('너트', 20, '2024-02-03', 1), ('와셔', 30, '2024-03-04', 0);" +
                 "insert into 부품_이력 (품명, 내용) values ('볼트', '교체')");
             Directory.CreateDirectory(Path.Combine(T.Dir, "temp"));
+            // an import copies its file to temp\temp_<second>.xlsx: a copy left by the last test's import in the same second would block it
+            foreach (string old in Directory.GetFiles(Path.Combine(T.Dir, "temp"), "temp_*.xlsx")) File.Delete(old);
             return db;
         }
 

@@ -20,8 +20,11 @@ namespace pelviria.Tests
             File.WriteAllLines(Path.Combine(Dir, "localparam.ini"), settings);
             File.Delete(Path.Combine(Dir, "db.sqlite3"));
             Directory.SetCurrentDirectory(Dir);
-            // Mono's file dialogs open on ~/Desktop and stop on a message box where it is missing
-            Directory.CreateDirectory(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "Desktop"));
+            // Mono's file dialogs open on ~/Desktop, or the last folder kept in ~/.mono/mwf_config, and stop
+            // on a message box where that folder is missing (e.g. an earlier checkout's test folder)
+            string home = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
+            Directory.CreateDirectory(Path.Combine(home, "Desktop"));
+            File.Delete(Path.Combine(home, ".mono", "mwf_config"));
         }
 
         /// <summary>
