@@ -31,6 +31,24 @@ namespace pelviria.Tests
                     }
                 };
                 runner.OnExecutionComplete = i => done.Set();
+                // A test that waits on a dialog no one answers would hold the run until CI's time limit: name it and stop.
+                string current = null;
+                DateTime started = DateTime.Now;
+                runner.OnTestStarting = i => { lock (lockOut) { current = i.TestDisplayName; started = DateTime.Now; } };
+                new Thread(() =>
+                {
+                    while (true)
+                    {
+                        Thread.Sleep(5000);
+                        lock (lockOut)
+                            if (current != null && (DateTime.Now - started).TotalSeconds > 240)
+                            {
+                                Console.WriteLine("  [HUNG] " + current + Environment.NewLine + "tests: " + passed + " passed, " + (failed + 1) + " failed");
+                                Console.Out.Flush();
+                                _exit(1);
+                            }
+                    }
+                }) { IsBackground = true }.Start();
                 runner.Start(new AssemblyRunnerStartOptions { Parallel = false, TypesToRun = args });
                 done.WaitOne();
             }
