@@ -344,7 +344,6 @@ namespace pelviria.cube
                     if (pForm.Tag != null)
                     {
                         ((Form)pForm.Tag).Hide();
-                        pForm.Controls.Remove((Form)pForm.Tag);
                     }
 
                     pForm.Controls.Add(form);

@@ -23,8 +23,8 @@ namespace pelviria.Tests
                 var ws = wb.AddWorksheet("menu");
                 string[][] rows = {
                     new[] { "대메뉴", "중메뉴", "소메뉴", "화면형식", "테이블", "기본함수", "파라미터" },
-                    new[] { "Um", "", "Primeiro", "pelviria.cube.scada.Norrodex.FormLoginNorrodex", "", "Hide", "" },
-                    new[] { "Um", "", "Segundo", "pelviria.cube.scada.Norrodex.FormLoginNorrodex", "", "Hide", "" },
+                    new[] { "Um", "", "Primeiro", "pelviria.cube.scada.Norrodex.FormLoginNorrodex", "", "Refresh", "" },
+                    new[] { "Um", "", "Segundo", "pelviria.cube.scada.Norrodex.FormLoginNorrodex", "", "Refresh", "" },
                     new[] { "Dois", "", "Modal", "pelviria.cube.scada.Norrodex.FormLoginNorrodex", "", "Hide", "modal;" },
                 };
                 for (int r = 0; r < rows.Length; r++)
@@ -143,7 +143,7 @@ namespace pelviria.Tests
                 XClick(captions[0]);
                 XClick(drop.Items[1].pContent);
                 Assert.Equal("Um..Segundo", ((Form)pForm.Tag).Text);
-                Assert.DoesNotContain(first, pForm.Controls.Cast<Control>());
+                Assert.False(first.Visible);
 
                 XClick(captions[0]);
                 Assert.True(drop.Visible);
@@ -158,6 +158,33 @@ namespace pelviria.Tests
                     XClick(drop2.Items[0].pContent);
                 }, d => { opened.Add(d); d.DialogResult = DialogResult.OK; });
                 Assert.IsType<FormLoginNorrodex>(opened.Single());
+            }
+            finally { f.Hide(); }
+        }
+
+        [Fact]
+        public void Reopening_a_cached_screen_shows_it_again_without_running_its_Load_again()
+        {
+            var f = OpenMain();
+            try
+            {
+                var captions = T.All(f).OfType<CubeMenuText>().ToList();
+                Panel pForm = (Panel)T.All(f).First(c => c.Name == "pForm");
+                XClick(captions[0]);
+                var drop = T.All(f).OfType<CubeTreeList>().Single(t => t.Visible);
+                XClick(drop.Items[0].pContent);
+                Form a = (Form)pForm.Tag;
+                int loads = 0;
+                a.Load += (s, e) => loads++;
+                XClick(captions[0]);
+                XClick(drop.Items[1].pContent);
+                Form b = (Form)pForm.Tag;
+                XClick(captions[0]);
+                XClick(drop.Items[0].pContent);
+                Assert.Same(a, pForm.Tag);
+                Assert.Equal(0, loads);
+                Assert.True(a.Visible);
+                Assert.False(b.Visible);
             }
             finally { f.Hide(); }
         }
