@@ -2215,7 +2215,7 @@ namespace pelviria
 		{
 			try
 			{
-				string col = gv.FocusedColumn.FieldName.ToUpper();
+				string col = gv.FocusedColumn.FieldName;
 
 				List<string> l = db.getFieldList(table, false);
 				int i = l.IndexOf(col) - 2;

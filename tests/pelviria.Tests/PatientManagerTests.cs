@@ -245,6 +245,21 @@ namespace pelviria.Tests
         }
 
         [Fact]
+        public void New_reading_ticks_the_meal_and_pre_post_of_the_window_its_time_falls_in_and_saves_them()
+        {
+            // Only the after-lunch window can hold the time Novo takes (now): the windows before it are empty.
+            var f = Open(Ana, AnaRange, "update target_range set Break_Pre_min = '23:59', Break_Pre_max = '0:00', Break_Post_min = '23:59', Break_Post_max = '0:00', "
+                + "Lunch_Pre_min = '23:59', Lunch_Pre_max = '0:00', Lunch_Post_min = '0:00', Lunch_Post_max = '23:59'");
+            Press(f, "btmEmpReload");
+            ClickRow(f, "gvEmpList", 0);
+            Press(f, "btnEmpDataNew");
+            Assert.True(Get<RadioButton>(f, "chkMealLunch").Checked && Get<RadioButton>(f, "chkMealPost").Checked);
+            Set(f, "edtDataValue", "150");
+            Press(f, "btnEmpDataSave");
+            Assert.Equal("Lunch|Post|70|180", string.Join("|", Row("select Meal, `Pre/Post`, target_min, target_max from diary_list").ItemArray));
+        }
+
+        [Fact]
         public void Values_scale_between_mg_dl_mmol_l_and_ketone_when_shown_and_when_saved()
         {
             var f = Open(Ana, AnaRange, "insert into diary_list (아이디, No, DataTime, Value, `Pre/Post`, target_min, target_max) values ('202401-0002', 1, '2024-03-02 07:00:00', 180.2, 'Pre', 70, 130)",

@@ -336,5 +336,17 @@ namespace pelviria.Tests
             Assert.Equal("2024-03-04,2000-01-04,2025-02-03", db.sqlToText("select group_concat(date_format(시작일, '%Y-%m-%d') order by idx) from 과제"));
             f.Close();
         }
+
+        [Fact]
+        public void Column_menu_moves_a_column_with_lower_case_ascii_name_one_place_left()
+        {
+            var db = Db();
+            db.sqlExec("create table item (idx int auto_increment primary key, code varchar(10) not null default '', name varchar(20) not null default '');" +
+                "insert into item (code, name) values ('A1', 'bolt')");
+            var f = Open("item", "");
+            ColumnMenu(f, "name", "필드 이전(←)");
+            Assert.Equal("idx,name,code", string.Join(",", db.getFieldList("item", false)));
+            f.Close();
+        }
     }
 }

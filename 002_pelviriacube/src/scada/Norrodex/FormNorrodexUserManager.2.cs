@@ -866,15 +866,8 @@ namespace pelviria.cube.scada.Norrodex
                 chkEmpDataKetone.Checked = gubun == "Ketone";
 
                 string meal = drEmpData["Meal"].ToString();
-                chkMealBreakfast.Checked = meal == "Breakfast";
-                chkMealDinner.Checked = meal == "Dinner";
-                chkMealLunch.Checked = meal == "Lunch";
-                chkMealNight.Checked = meal == "Night";
 
                 string prepost = drEmpData["Pre/Post"].ToString();
-                chkMealPost.Checked = prepost == "Post";
-                chkMealPre.Checked = prepost == "Pre";
-                chkMealPrePostNone.Checked = prepost == "";
 
                 string unit = drEmpData["unit"].ToString();
                 chkUnit1.Checked = unit == "mg/dL";
@@ -942,9 +935,18 @@ namespace pelviria.cube.scada.Norrodex
                     }
 
                 }
-                // Must run last so that whichever targets were chosen above are scaled exactly
-                // once.
+                // Runs once, after the targets are chosen above, so they are scaled exactly once.
                 edtDataTargetCalc();
+
+                // Ticked after the guess, so a new reading shows (and saves) its time window. On a
+                // placeholder row the Pre/Post ticks reload and scale the targets themselves.
+                chkMealBreakfast.Checked = meal == "Breakfast";
+                chkMealDinner.Checked = meal == "Dinner";
+                chkMealLunch.Checked = meal == "Lunch";
+                chkMealNight.Checked = meal == "Night";
+                chkMealPost.Checked = prepost == "Post";
+                chkMealPre.Checked = prepost == "Pre";
+                chkMealPrePostNone.Checked = prepost == "";
             }
             catch (Exception x)
             {
