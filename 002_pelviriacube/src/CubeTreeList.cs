@@ -85,6 +85,7 @@ namespace pelviria.cube
                     CubeTreeListItem value = item.Value;
                     value.pContent.BackColor = this.BackColor;
 
+                    value.ItemClick -= Item_Click;
                     value.ItemClick += Item_Click;
                     value.Dock = DockStyle.Top;
                     // Only sub-items have Depth above 0. They start at zero height and stay hidden

@@ -56,9 +56,10 @@ namespace pelviria.cube
                 if (File.Exists(IconFile))
                 {
                     using (Stream BitmapStream = System.IO.File.OpenRead(IconFile))
+                    using (Image img = System.Drawing.Image.FromStream(BitmapStream))
                     {
-                        Image img = System.Drawing.Image.FromStream(BitmapStream);
-                        this.imgIcon.BackgroundImage = img;
+                        // A copy, as an image read from a stream needs the stream while it lives.
+                        this.imgIcon.BackgroundImage = new Bitmap(img);
                     }
                 }
             }
@@ -251,6 +252,7 @@ namespace pelviria.cube
             {
                 components.Dispose();
             }
+            if (disposing) pf.Dispose();
             base.Dispose(disposing);
         }
 

@@ -119,6 +119,7 @@ namespace pelviria.cube
                     menuTop.menuAdd(l, menuXls.Rows[r - 2]);
                 }
                 menuTop.remake();
+                menuTop.MenuClick -= menu_Click;
                 menuTop.MenuClick += menu_Click;
                 try
                 {
@@ -317,7 +318,7 @@ namespace pelviria.cube
                         form.Icon = Icon;
                         if(arg.Contains("modal;"))
 						{
-                            form.ShowDialog();
+                            // shown below, after its init function is set to run
                         }
                         else
 						{
@@ -355,7 +356,15 @@ namespace pelviria.cube
                 System.Reflection.MethodInfo mi_screen = type.GetMethod(funcName);
 
                 object[] args_screen = mi_screen.GetParameters().Length == 0 ? null : new object[] { arg };
-                mi_screen.Invoke(form, args_screen);
+                if (arg.Contains("modal;"))
+                {
+                    // The init function runs once the dialog is up, after its Load.
+                    form.Shown += (s, ev) => mi_screen.Invoke(form, args_screen);
+                    form.ShowDialog();
+                    form.Dispose();
+                }
+                else
+                    mi_screen.Invoke(form, args_screen);
             }
             catch (Exception ex)
             {

@@ -145,22 +145,25 @@ namespace pelviria.Tests
             Get<ComboBox>(f, "Break_Pre_max").SelectedItem = "7:30";
             Assert.Equal("7:30|7:30", string.Join(",", Get<ComboBox>(f, "Break_Post_min").Items.Cast<object>()) + "|" + Txt(f, "Break_Post_min"));
             Set(f, "Pre_meal_max", "125");
+            Set(f, "Post_meal_min", "");    // a target left empty is stored empty, the others still saved
             Press(f, "btnEmpDataGlocoseSave");
             DataRow r = Row("select * from target_range where 날짜 = '2024-01-01'");
-            Assert.Equal("7:30|7:30|125", r["Break_Pre_max"] + "|" + r["Break_Post_min"] + "|" + r["Pre_meal_max"]);
+            Assert.Equal("7:30|7:30|125|", r["Break_Pre_max"] + "|" + r["Break_Post_min"] + "|" + r["Pre_meal_max"] + "|" + r["Post_meal_min"]);
 
+            // a new range for the day the picker shows, not today
             Press(f, "btnGlucoseNew");
+            Get<DateTimePicker>(f, "dtpGlocose").Value = new DateTime(2024, 2, 1);
             Press(f, "btnEmpDataGlocoseSave");
-            string today = "select * from target_range where 날짜 = date('now', 'localtime')";
-            Assert.Equal("7:30|125", Row(today)["Break_Pre_max"] + "|" + Row(today)["Pre_meal_max"]);
+            string picked = "select * from target_range where 날짜 = '2024-02-01'";
+            Assert.Equal("7:30|125", Row(picked)["Break_Pre_max"] + "|" + Row(picked)["Pre_meal_max"]);
             Assert.Equal(2, Count("select count(*) from target_range"));
 
             T.WithDialogs(() => Press(f, "btnGlucoseDefault"), d => d.BeginInvoke(new Action(() => T.Click(d, "Sim"))));
-            Assert.Equal("7:00|130", Row(today)["Break_Pre_max"] + "|" + Row(today)["Pre_meal_max"]);
+            Assert.Equal("7:00|130", Row(picked)["Break_Pre_max"] + "|" + Row(picked)["Pre_meal_max"]);
             Assert.Equal("130", Txt(f, "Pre_meal_max"));
 
             Answer(f, "btn_delete", "Yes");
-            Assert.Null(Row(today));
+            Assert.Null(Row(picked));
             Assert.Equal(1, Count("select count(*) from target_range"));
         }
 

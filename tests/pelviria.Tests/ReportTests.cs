@@ -111,6 +111,15 @@ namespace pelviria.Tests
             Get<ComboBox>(f, "comboHistMeal").SelectedIndex = 2;                // Almoço: lunch readings only
             Assert.Equal(1, ss("ssHistPre").Points.Sum(p => p.YValues[0]));
             Assert.Equal(1, ss("ssHistPost").Points.Sum(p => p.YValues[0]));
+            // the after-meal chart's band spans the after-meal target range (70-180), the before-meal one 70-130
+            f.reloadEmp();
+            foreach (var c in new[] { Tuple.Create("chtPiePreMeal", "rMinMaxPiePreMeal", 130.0), Tuple.Create("chtPiePostMeal", "rMinMaxPiePostMeal", 180.0) })
+            {
+                var band = (System.Drawing.RectangleF)f.GetType().GetField(c.Item2, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+                var y = Get<Chart>(f, c.Item1).ChartAreas[0].AxisY;
+                Assert.Equal(y.ValueToPixelPosition(c.Item3), band.Y, 0);
+                Assert.Equal(y.ValueToPixelPosition(70), band.Bottom, 0);
+            }
             f.Close();
         }
 

@@ -14,7 +14,7 @@ namespace pelviria.Tests
 {
     public class ShellTests
     {
-        /// <summary>Writes menu\menu_shelltest.xlsx: two top captions, an embedded screen, a modal one.</summary>
+        /// <summary>Writes menu\menu_shelltest.xlsx: two top captions, an embedded screen, a modal one (the data list).</summary>
         static void WriteMenu()
         {
             Directory.CreateDirectory(Path.Combine(T.Dir, "menu"));
@@ -25,7 +25,7 @@ namespace pelviria.Tests
                     new[] { "대메뉴", "중메뉴", "소메뉴", "화면형식", "테이블", "기본함수", "파라미터" },
                     new[] { "Um", "", "Primeiro", "pelviria.cube.scada.Norrodex.FormLoginNorrodex", "", "Refresh", "" },
                     new[] { "Um", "", "Segundo", "pelviria.cube.scada.Norrodex.FormLoginNorrodex", "", "Refresh", "" },
-                    new[] { "Dois", "", "Modal", "pelviria.cube.scada.Norrodex.FormLoginNorrodex", "", "Hide", "modal;" },
+                    new[] { "Dois", "", "Modal", "pelviria.cube.scada.Norrodex.FormNorrodexDataList", "", "reload", "modal;" },
                 };
                 for (int r = 0; r < rows.Length; r++)
                     for (int c = 0; c < rows[r].Length; c++)
@@ -150,14 +150,36 @@ namespace pelviria.Tests
                 XClick(pForm);
                 Assert.False(drop.Visible);
 
+                // the modal entry's init function (reload) has run when the dialog is up: it lists today's reading
+                new DMDB("").sqlExec("insert into diary_list (아이디, No, DataTime, Value) values ('p1', 1, '" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "', 99)");
                 var opened = new System.Collections.Generic.List<Form>();
+                int rows = -1;
                 T.WithDialogs(() =>
                 {
                     XClick(captions[1]);
                     var drop2 = T.All(f).OfType<CubeTreeList>().Single(t => t.Visible);
                     XClick(drop2.Items[0].pContent);
-                }, d => { opened.Add(d); d.DialogResult = DialogResult.OK; });
-                Assert.IsType<FormLoginNorrodex>(opened.Single());
+                }, d => { opened.Add(d); d.BeginInvoke(new Action(() => { rows = T.All(d).OfType<DataGridView>().First().RowCount; d.Close(); })); });
+                Assert.IsType<FormNorrodexDataList>(opened.Single());
+                Assert.Equal(1, rows);
+                Assert.Equal(3, new CubeXls(Path.Combine(T.Dir, "menu", "menu_shelltest.xlsx"), "menu").Rows.Length);   // one row object per data row
+            }
+            finally { f.Hide(); }
+        }
+
+        [Fact]
+        public void Reading_the_menu_again_leaves_one_click_handler_on_each_drop_down_item()
+        {
+            var f = OpenMain();
+            try
+            {
+                T.Pump(1100);   // the menu file's temp copy is named by the second
+                f.menuInit();   // as the logo's double click does
+                var captions = T.All(f).OfType<CubeMenuText>().ToList();
+                XClick(captions[0]);
+                var drop = T.All(f).OfType<CubeTreeList>().Single(t => t.Visible);
+                XClick(drop.Items[0].pContent);
+                Assert.True(drop.Items[0].IsExpaned);   // toggled once, not back again
             }
             finally { f.Hide(); }
         }

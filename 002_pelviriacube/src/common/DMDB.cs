@@ -83,15 +83,15 @@ namespace pelviria.cube
         }
 
         /// <summary>Runs one or more statements joined by ';'. Returns the new row id of an insert, "" on failure.</summary>
-        public string sqlExec(string sql)
+        public string sqlExec(string sql, Dictionary<string, object> param = null)
         {
             string id;
-            return sqlExec(sql, out id) ? id : "";
+            return sqlExec(sql, out id, param) ? id : "";
         }
 
-        public bool sqlExec(string sql, out string id)
+        public bool sqlExec(string sql, out string id, Dictionary<string, object> param = null)
         {
-            return exec(sql, null, out id);
+            return exec(sql, param, out id);
         }
 
         bool exec(string sql, Dictionary<string, object> param, out string id)
@@ -208,15 +208,15 @@ namespace pelviria.cube
             return dt.Rows.Count > 0 ? dt.Rows[0] : null;
         }
 
-        public string sqlToText(string sql)
+        public string sqlToText(string sql, Dictionary<string, object> param = null)
         {
-            DataRow dr = sqlToDR(sql);
+            DataRow dr = sqlToDR(sql, param);
             return dr == null || dr.Table.Columns.Count == 0 ? "" : dr[0].ToString();
         }
 
-        public int sqlToInt(string sql)
+        public int sqlToInt(string sql, Dictionary<string, object> param = null)
         {
-            return cs.strToInt(sqlToText(sql));
+            return cs.strToInt(sqlToText(sql, param));
         }
 
         public Dictionary<string, DataRow> sqlToDic(string sql, string keyColumn)

@@ -225,12 +225,10 @@ namespace pelviria.cube.cube
                         menu.Left = 0;
                     else
                     {
-                        // Each new entry goes one own-width to the right of the rightmost existing
-                        // entry. For example, if that entry is at 120 and the new one is 60 wide,
-                        // the new one goes at 180. Entries of different widths can therefore
-                        // overlap or leave gaps.
+                        // Each new entry goes right after the rightmost existing entry. For
+                        // example, if that entry is at 120 and is 80 wide, the new one goes at 200.
                         int max = listMenu.Max(a => a.Left);
-                        menu.Left = max + menu.Width;
+                        menu.Left = max + listMenu.First(a => a.Left == max).Width;
                     }
                     menu.Visible = true;
                     menu.MouseUp += Menu_MouseUp;

@@ -37,10 +37,9 @@ namespace pelviria.cube.cube
                 RowCount = ws.LastRowUsed().RowNumber();
                 ColCount = ws.LastColumnUsed().ColumnNumber();
                 lRows.Clear();
-                // One row object is made per used sheet row, but row 1 holds the headings. With
-                // RowCount 10, indexes 0 to 9 map to sheet rows 2 to 11, so the last one reads
-                // past the data.
-                for (int r = 0; r < RowCount; r++)
+                // One row object is made per data row; row 1 holds the headings. With RowCount
+                // 10, indexes 0 to 8 map to sheet rows 2 to 10.
+                for (int r = 0; r < RowCount - 1; r++)
                 {                    
                     CubeXlsRow row = new CubeXlsRow(this, r);
                     lRows.Add(row);
@@ -105,7 +104,7 @@ namespace pelviria.cube.cube
         public double vd(int r, string col)
         {
             double rs = 0;
-            rs = ws.Cell(r, col).GetValue<double>();
+            rs = ws.Cell(r, dicColToColNo[col]).GetValue<double>();
             return rs;
         }
 

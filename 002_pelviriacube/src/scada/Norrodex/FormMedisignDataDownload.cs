@@ -964,8 +964,8 @@ namespace pelviria.cube.scada.Norrodex
                 double tempMaxValue = dGD_HH_max;
                 double blackMaxValue = -1;
                 double blackMinValue = -1;
-                blackMaxValue = dGD_Premeal_min;
-                blackMinValue = dGD_Premeal_max;
+                blackMaxValue = aprepost == "Post" ? dGD_Postmeal_min : dGD_Premeal_min;
+                blackMinValue = aprepost == "Post" ? dGD_Postmeal_max : dGD_Premeal_max;
                 ss.Points.Clear();
                 // dtEmpDataList is null until the first download. The resulting exception is
                 // logged by the outer catch, and the chart stays empty.
@@ -1026,8 +1026,8 @@ namespace pelviria.cube.scada.Norrodex
                         {
                             rectMinMax.Width = (int)(cht.Width * 0.8);
                     }
-                    // The band runs from dGD_Premeal_max to dGD_Premeal_min, and both charts use
-                    // this pre-meal range. Pixel Y grows downward, so the higher value gives the
+                    // The band runs from the chart's meal range max to its min (pre-meal or
+                    // post-meal). Pixel Y grows downward, so the higher value gives the
                     // smaller Y and becomes the top edge. Example: max at 40px and min at 120px
                     // gives Y = 40 and Height = 80.
                     rectMinMax.Y = (float)(cht.ChartAreas[0].AxisY.ValueToPixelPosition(blackMinValue));
@@ -1100,8 +1100,8 @@ namespace pelviria.cube.scada.Norrodex
 
                     // The translucent grey fill (alpha 40) is drawn over the finished chart, so
                     // points stay visible under the band.
-                    Brush bush = new SolidBrush(Color.FromArgb(40, 31, 31, 31));
-                    e.Graphics.FillRectangle(bush, rMinMaxPiePreMeal);
+                    using (Brush bush = new SolidBrush(Color.FromArgb(40, 31, 31, 31)))
+                        e.Graphics.FillRectangle(bush, rMinMaxPiePreMeal);
                 }
             }
             catch (Exception ex)
@@ -1119,8 +1119,8 @@ namespace pelviria.cube.scada.Norrodex
                 if (this.isDrawChart)
                 {
 
-                    Brush bush = new SolidBrush(Color.FromArgb(40, 31, 31, 31));
-                    e.Graphics.FillRectangle(bush, rMinMaxPiePostMeal);
+                    using (Brush bush = new SolidBrush(Color.FromArgb(40, 31, 31, 31)))
+                        e.Graphics.FillRectangle(bush, rMinMaxPiePostMeal);
                 }
             }
             catch (Exception ex)

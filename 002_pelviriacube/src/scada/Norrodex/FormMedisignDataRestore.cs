@@ -51,9 +51,9 @@ namespace pelviria.cube.scada.Norrodex
             {
                 try
                 {
-                    // The stored setting is cleared only when the text box names an existing file;
-                    // otherwise the pending restore stays set.
-                    if (File.Exists(edtRestoreFile.Text))
+                    // The stored setting is cleared whenever a restore is pending, even when its
+                    // file has since been moved or deleted.
+                    if (edtRestoreFile.Text != "")
                     {
                         edtRestoreFile.Text = "";
                         cs.LocalParamSet("restorefile", "", false);

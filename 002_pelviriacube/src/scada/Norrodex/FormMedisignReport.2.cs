@@ -128,8 +128,9 @@ namespace pelviria.cube.scada.Norrodex
         // Pads the Y axis 10% beyond the lowest and highest value, taking the HH limits into
         // account, so the limit lines stay inside the plot. For example, a lowest reading of 80
         // with m_min 70 gives a minimum of 63.
-        chtTrend.ChartAreas[0].AxisY.Minimum = Math.Min(ssTrend.Points.FindMinByValue().YValues[0], m_min) * 0.9;
-        chtTrend.ChartAreas[0].AxisY.Maximum = Math.Max(ssTrend.Points.FindMaxByValue().YValues[0], m_max) * 1.1;
+        // With no points the limits alone set the range.
+        chtTrend.ChartAreas[0].AxisY.Minimum = Math.Min(ssTrend.Points.Count > 0 ? ssTrend.Points.FindMinByValue().YValues[0] : m_min, m_min) * 0.9;
+        chtTrend.ChartAreas[0].AxisY.Maximum = Math.Max(ssTrend.Points.Count > 0 ? ssTrend.Points.FindMaxByValue().YValues[0] : m_max, m_max) * 1.1;
 
         chtTrend.ChartAreas[0].AxisY.StripLines.Clear();
 
@@ -203,8 +204,8 @@ namespace pelviria.cube.scada.Norrodex
       if (isDrawChart) {
         // An alpha of 40 makes the dark gray fill translucent, so the points stay visible under
         // the band.
-        Brush b = new SolidBrush(Color.FromArgb(40, 31, 31, 31));
-        e.Graphics.FillRectangle(b, rMinMax);
+        using (Brush b = new SolidBrush(Color.FromArgb(40, 31, 31, 31)))
+          e.Graphics.FillRectangle(b, rMinMax);
       }
     }
 
@@ -352,9 +353,9 @@ namespace pelviria.cube.scada.Norrodex
 
         if (findmeal == "Total" || findmeal == meal) {
           if (prepost == findprepost) {
-            // Both bounds are inclusive. Because of this, each bin's upper bound is one less than
-            // the next bin's lower bound.
-            if (val >= min && val <= max) {
+            // Both bounds are inclusive for whole values; each bin's upper bound is one less than
+            // the next bin's lower bound, so a fraction such as 99.5 counts up to the next bin.
+            if (val >= min && val < max + 1) {
               c++;
             }
           }

@@ -271,8 +271,8 @@ namespace pelviria.cube.scada.Norrodex
             {
                 // An alpha of 40 gives a light translucent grey, so the bars under the band stay
                 // visible. The band is drawn only while isDrawChart is set.
-                Brush bBrush = new SolidBrush(Color.FromArgb(40, 31, 31, 31));
-                e.Graphics.FillRectangle(bBrush, rMinMaxAvgDay);
+                using (Brush bBrush = new SolidBrush(Color.FromArgb(40, 31, 31, 31)))
+                    e.Graphics.FillRectangle(bBrush, rMinMaxAvgDay);
             }
         }
 
@@ -280,8 +280,8 @@ namespace pelviria.cube.scada.Norrodex
         {
             if (isDrawChart)
             {
-                Brush bBrush = new SolidBrush(Color.FromArgb(40, 31, 31, 31));
-                e.Graphics.FillRectangle(bBrush, rMinMaxAvgMeal);
+                using (Brush bBrush = new SolidBrush(Color.FromArgb(40, 31, 31, 31)))
+                    e.Graphics.FillRectangle(bBrush, rMinMaxAvgMeal);
 
             }
         }

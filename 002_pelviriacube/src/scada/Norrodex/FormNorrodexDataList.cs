@@ -24,6 +24,7 @@ namespace pelviria.cube.scada.Norrodex
         public Bitmap imgKetone = null;
         public Bitmap imgCS = null;
         public Bitmap imgKetoneCS = null;
+        Bitmap imgBlankType = new Bitmap(32, 16), imgBlank = new Bitmap(16, 16);
 
         public FormNorrodexDataList()
         {
@@ -156,7 +157,7 @@ namespace pelviria.cube.scada.Norrodex
                 cs.logError(ex, "[ERROR   ]");
             }
             finally
-            { }
+            { workbook.Dispose(); }
         }
 
         private void FormNorrodexDataList_Load(object sender, EventArgs e)
@@ -311,10 +312,10 @@ namespace pelviria.cube.scada.Norrodex
                 e.Value = imgKetoneCS;
             }else if (e.ColumnIndex == colType.Index)
             {
-                e.Value = new Bitmap(32, 16);
+                e.Value = imgBlankType;
             }else if(e.ColumnIndex == colKetone.Index || e.ColumnIndex == colFlag2.Index)
             {
-                e.Value = new Bitmap(16, 16);
+                e.Value = imgBlank;
             }else
             {
                 vv = vv.Replace("Dinner", "Dinner").Replace("Lunch", "Lunch").Replace("Breakfast", "Breakfast").Replace("Night", "Night").Replace("Pre", "Pre").Replace("Post", "Post").Replace("Ketone", "Ketone"); ;

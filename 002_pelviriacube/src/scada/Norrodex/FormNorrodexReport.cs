@@ -77,8 +77,8 @@ namespace pelviria.cube.scada.Norrodex
                 var max = dGD_HH_max;
                 double lowlimit = -1;
                 double highlimit = -1;
-                lowlimit = dGD_Premeal_min;
-                highlimit = dGD_Premeal_max;
+                lowlimit = aprepost == "Post" ? dGD_Postmeal_min : dGD_Premeal_min;
+                highlimit = aprepost == "Post" ? dGD_Postmeal_max : dGD_Premeal_max;
 
                 ss.Points.Clear();
                 foreach (DataRow r in dtEmpDataList.Rows)
@@ -152,8 +152,8 @@ namespace pelviria.cube.scada.Norrodex
         {
             if (isDrawChart)
             {
-                SolidBrush newBrush = new SolidBrush(Color.FromArgb(40, 0x1F, 0x1F, 0x1F));
-                e.Graphics.FillRectangle(newBrush, rMinMaxPiePreMeal);
+                using (SolidBrush newBrush = new SolidBrush(Color.FromArgb(40, 0x1F, 0x1F, 0x1F)))
+                    e.Graphics.FillRectangle(newBrush, rMinMaxPiePreMeal);
             }
         }
 
@@ -161,8 +161,8 @@ namespace pelviria.cube.scada.Norrodex
         {
             if (isDrawChart)
             {
-                SolidBrush newBrush = new SolidBrush(Color.FromArgb(40, 0x1F, 0x1F, 0x1F));
-                e.Graphics.FillRectangle(newBrush, rMinMaxPiePostMeal);
+                using (SolidBrush newBrush = new SolidBrush(Color.FromArgb(40, 0x1F, 0x1F, 0x1F)))
+                    e.Graphics.FillRectangle(newBrush, rMinMaxPiePostMeal);
             }
         }
 
@@ -174,6 +174,7 @@ namespace pelviria.cube.scada.Norrodex
             Font font = new Font(family, cbo.Font.SizeInPoints);
             e.DrawBackground();
             e.Graphics.DrawString(font.Name, font, Brushes.Black, e.Bounds.X, e.Bounds.Y);
+            font.Dispose();
         }
 
         private void gvEmpDataList_CellContentClick(object sender, DataGridViewCellEventArgs e)

@@ -146,7 +146,7 @@ namespace pelviria.cube.scada.Norrodex
             {
                 cs.logError(ex, "[ERROR   ]");
             }
-
+            wb.Dispose();
 
         }
 

@@ -14,22 +14,24 @@ namespace pelviria.cube.scada.Norrodex
     public partial class FormNorrodexUserManager : Form
     {
         /// <summary>
-        /// Doubles single quotes so the text can sit inside '...' in the built SQL. Null becomes
-        /// "".
+        /// Adds the text as a parameter of the SQL being built and returns the parameter's name,
+        /// which stands where the quoted text would. Null becomes "".
         /// </summary>
-        private static string sqlText(string value)
+        private static string sqlText(string value, Dictionary<string, object> param)
         {
-            return value == null ? "" : value.Replace("'", "''");
+            string name = "@p" + param.Count;
+            param.Add(name, value ?? "");
+            return name;
         }
 
         /// <summary>
         /// Lets a value go into SQL without quotes only if it parses as an invariant-culture
-        /// number, and returns it trimmed. Non-numeric text becomes NULL. Null, empty or whitespace
-        /// input is returned as it is, with null becoming "".
+        /// number, and returns it trimmed. Non-numeric text, and null, empty or whitespace input
+        /// (a box left empty), become NULL.
         /// </summary>
         private static string sqlNumber(string value)
         {
-            if (string.IsNullOrWhiteSpace(value)) return value ?? "";
+            if (string.IsNullOrWhiteSpace(value)) return "NULL";
             double parsed;
             if (double.TryParse(value, NumberStyles.Float, CultureInfo.InvariantCulture, out parsed))
                 return value.Trim();
@@ -155,7 +157,7 @@ namespace pelviria.cube.scada.Norrodex
                         }
                         // Rows with neither marker still get an empty image, so the image column
                         // never receives text.
-                        e.Value = new Bitmap(32, 16);
+                        e.Value = imgBlank;
                         return;
                     }
                     else if (col == "Low-Target")
@@ -253,7 +255,8 @@ namespace pelviria.cube.scada.Norrodex
                 doEmpTargetSave(drEmp);
                 reloadTotal();
                 DMDB db = new DMDB("");
-                drEmp = db.sqlToDR("select * from 인원_목록 where 아이디 = '" + sqlText(UserID.Text) + "' ");
+                Dictionary<string, object> param = new Dictionary<string, object>();
+                drEmp = db.sqlToDR("select * from 인원_목록 where 아이디 = " + sqlText(UserID.Text, param) + " ", param);
                 reloadEmpInfo(drEmp);
                 gvEmpDataList.Invalidate();
             }
@@ -272,15 +275,16 @@ namespace pelviria.cube.scada.Norrodex
             try
             {
                 DMDB db = new DMDB("");
+                Dictionary<string, object> param = new Dictionary<string, object>();
                 string q = "";
                 if (isGlucoseNew)
                 {
                     q = "select count(*) from target_range ";
-                    q += " where 아이디 = '" + sqlText(UserID.Text) + "' ";
+                    q += " where 아이디 = " + sqlText(UserID.Text, param) + " ";
                     q += " and   date(날짜) = '" + dtpGlocose.Value.ToString("yyyy-MM-dd") + "' ";
                     // The row is copied from the defaults only when none exists for this user and
                     // date.
-                    if (db.sqlToInt(q) == 0)
+                    if (db.sqlToInt(q, param) == 0)
                     {
                         q = "INSERT INTO target_range ";
                         q += "( ";
@@ -317,8 +321,8 @@ namespace pelviria.cube.scada.Norrodex
                         q += " , Glu_Unit ";
                         q += ") ";
                         q += " select ";
-                        q += "   '" + sqlText(UserID.Text) + "' ";
-                        q += " , '" + DateTime.Now.ToString("yyyy-MM-dd") + "' ";
+                        q += "   " + sqlText(UserID.Text, param) + " ";
+                        q += " , '" + dtpGlocose.Value.ToString("yyyy-MM-dd") + "' ";
                         q += " , Break_Pre_min ";
                         q += " , Break_Pre_max ";
                         q += " , Break_Post_min ";
@@ -346,10 +350,10 @@ namespace pelviria.cube.scada.Norrodex
                         q += " from target_range_default ";
                         string sIdx = "";
                         // 기본 디폴트 가져와서 저장,
-                        if (db.sqlExec(q, out sIdx))
+                        if (db.sqlExec(q, out sIdx, param))
                         {
                             Dictionary<string, string> lstDic = new Dictionary<string, string>();
-                            lstDic.Add("날짜", DateTime.Now.ToString("yyyy-MM-dd"));
+                            lstDic.Add("날짜", dtpGlocose.Value.ToString("yyyy-MM-dd"));
                             db.updateDic("target_range", lstDic, "idx = " + sIdx);
                         }
                     }
@@ -357,22 +361,22 @@ namespace pelviria.cube.scada.Norrodex
                     isGlucoseNew = false;
                 }
                 q = "update target_range";
-                q = q + " set Break_Pre_min = '" + sqlText(Break_Pre_min.Text) + "' ";
-                q = q + " ,   Break_Pre_max = '" + sqlText(Break_Pre_max.Text) + "' ";
-                q = q + " ,   Break_Post_min = '" + sqlText(Break_Post_min.Text) + "' ";
-                q = q + " ,   Break_Post_max = '" + sqlText(Break_Post_max.Text) + "' ";
-                q = q + " ,   Lunch_Pre_min = '" + sqlText(Lunch_Pre_min.Text) + "' ";
-                q = q + " ,   Lunch_Pre_max = '" + sqlText(Lunch_Pre_max.Text) + "' ";
-                q = q + " ,   Lunch_Post_min = '" + sqlText(Lunch_Post_min.Text) + "' ";
-                q = q + " ,   Lunch_Post_max = '" + sqlText(Lunch_Post_max.Text) + "' ";
-                q = q + " ,   Dinner_Pre_min = '" + sqlText(Dinner_Pre_min.Text) + "' ";
-                q = q + " ,   Dinner_Pre_max = '" + sqlText(Dinner_Pre_max.Text) + "' ";
-                q = q + " ,   Dinner_Post_min = '" + sqlText(Dinner_Post_min.Text) + "' ";
-                q = q + " ,   Dinner_Post_max = '" + sqlText(Dinner_Post_max.Text) + "' ";
-                q = q + " ,   Night_min = '" + sqlText(Night_min.Text) + "' ";
-                q = q + " ,   Night_max = '" + sqlText(Night_max.Text) + "' ";
+                q = q + " set Break_Pre_min = " + sqlText(Break_Pre_min.Text, param) + " ";
+                q = q + " ,   Break_Pre_max = " + sqlText(Break_Pre_max.Text, param) + " ";
+                q = q + " ,   Break_Post_min = " + sqlText(Break_Post_min.Text, param) + " ";
+                q = q + " ,   Break_Post_max = " + sqlText(Break_Post_max.Text, param) + " ";
+                q = q + " ,   Lunch_Pre_min = " + sqlText(Lunch_Pre_min.Text, param) + " ";
+                q = q + " ,   Lunch_Pre_max = " + sqlText(Lunch_Pre_max.Text, param) + " ";
+                q = q + " ,   Lunch_Post_min = " + sqlText(Lunch_Post_min.Text, param) + " ";
+                q = q + " ,   Lunch_Post_max = " + sqlText(Lunch_Post_max.Text, param) + " ";
+                q = q + " ,   Dinner_Pre_min = " + sqlText(Dinner_Pre_min.Text, param) + " ";
+                q = q + " ,   Dinner_Pre_max = " + sqlText(Dinner_Pre_max.Text, param) + " ";
+                q = q + " ,   Dinner_Post_min = " + sqlText(Dinner_Post_min.Text, param) + " ";
+                q = q + " ,   Dinner_Post_max = " + sqlText(Dinner_Post_max.Text, param) + " ";
+                q = q + " ,   Night_min = " + sqlText(Night_min.Text, param) + " ";
+                q = q + " ,   Night_max = " + sqlText(Night_max.Text, param) + " ";
                 // The meal target columns are written as bare numbers through sqlNumber. The
-                // window columns above are quoted text, such as times.
+                // window columns above are text parameters, such as times.
                 q = q + " ,   Pre_meal_min = " + sqlNumber(Pre_meal_min.Text) + " ";
                 q = q + " ,   Pre_meal_max = " + sqlNumber(Pre_meal_max.Text) + " ";
                 q = q + " ,   Post_meal_min = " + sqlNumber(Post_meal_min.Text) + " ";
@@ -381,12 +385,12 @@ namespace pelviria.cube.scada.Norrodex
                 q = q + " ,   NightS_max = " + sqlNumber(NightS_max.Text) + " ";
                 q = q + " ,   HH_min = " + sqlNumber(HH_min.Text) + " ";
                 q = q + " ,   HH_max = " + sqlNumber(HH_max.Text) + " ";
-                q = q + " ,   Dia_type = '" + sqlText(Dia_Type.Text) + "' ";
-                q = q + " ,   Glu_Unit = '" + sqlText(Glu_Unit.Text) + "' ";
+                q = q + " ,   Dia_type = " + sqlText(Dia_Type.Text, param) + " ";
+                q = q + " ,   Glu_Unit = " + sqlText(Glu_Unit.Text, param) + " ";
                 // Updates every row for this user on the selected date.
-                q = q + " where 아이디 = '" + sqlText(UserID.Text) + "' ";
+                q = q + " where 아이디 = " + sqlText(UserID.Text, param) + " ";
                 q = q + " and   date(날짜) = '" + dtpGlocose.Value.ToString("yyyy-MM-dd") + "' ";
-                db.sqlExec(q);
+                db.sqlExec(q, param);
             }
             catch (Exception x)
             {
@@ -401,6 +405,7 @@ namespace pelviria.cube.scada.Norrodex
             if (cs.doMsgShow("Deseja apagar?", "Confirmar", MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
                 DMDB db = new DMDB("");
+                Dictionary<string, object> param = new Dictionary<string, object>();
                 DateTime dt = cs.strTodt(drEmpGlocose["날짜"].ToString());
 
                 String UID = drEmp["아이디"].ToString();
@@ -408,8 +413,8 @@ namespace pelviria.cube.scada.Norrodex
 
                 String req;
                 req = "delete from target_range where date(날짜) = '" + date_now + "' ";
-                req = req + " and 아이디 = '" + sqlText(UID) + "' ";
-                db.sqlExec(req);
+                req = req + " and 아이디 = " + sqlText(UID, param) + " ";
+                db.sqlExec(req, param);
                 doToast("Succefully Apagar registro");
             }
         }
@@ -452,6 +457,7 @@ namespace pelviria.cube.scada.Norrodex
             if (MessageBoxEx.Show("Deseja ajustar o alvo da glicose para ajuste padrão?", "Confirmar", "Sim", "Não", "Cancelar", MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
                 DMDB db = new DMDB("");
+                Dictionary<string, object> param = new Dictionary<string, object>();
                 DateTime dt = dtpGlocose.Value;
                 if (UserID.Text == "")
                 {
@@ -467,8 +473,8 @@ namespace pelviria.cube.scada.Norrodex
                     // The old row is deleted first, so that only the newly inserted row exists for
                     // this user and date.
                     q = "delete from target_range where date(날짜) = '" + date_now + "' ";
-                    q = q + " and 아이디 = '" + sqlText(UID) + "' ";
-                    db.sqlExec(q);
+                    q = q + " and 아이디 = " + sqlText(UID, param) + " ";
+                    db.sqlExec(q, param);
 
                     q = "INSERT INTO target_range ";
                     q += "( ";
@@ -537,11 +543,11 @@ namespace pelviria.cube.scada.Norrodex
                         // replaced with this user and the selected date.
                         db.updateDic("target_range", lstDic, "idx = " + sIdx);
 
-                        q = "select * from target_range where 아이디 = '" + sqlText(UID) + "' ";
+                        q = "select * from target_range where 아이디 = " + sqlText(UID, param) + " ";
                         q = q + " and date(날짜) = '" + dt.ToString("yyyy-MM-dd") + "' ";
 
                         // Reloaded from the database, so the form shows the stored row.
-                        drEmpGlocose = db.sqlToDR(q);
+                        drEmpGlocose = db.sqlToDR(q, param);
                         reloadEmpGlocose(drEmpGlocose);
                     }
                 }
@@ -637,10 +643,11 @@ namespace pelviria.cube.scada.Norrodex
                 string dt1 = dtFrom.ToString("yyyy-MM-dd");
                 string dt2 = dtTo.ToString("yyyy-MM-dd");
                 string q;
+                Dictionary<string, object> param = new Dictionary<string, object>();
                 q = "select count(*) from target_range where date(날짜) = '" + dt1 + "' ";
-                q = q + " and 아이디 = '" + sqlText(UID) + "' ";
+                q = q + " and 아이디 = " + sqlText(UID, param) + " ";
                 DMDB DB = new DMDB("");
-                int n = DB.sqlToInt(q);
+                int n = DB.sqlToInt(q, param);
                 // An existing row is left untouched.
                 if (n > 0)
                 {
@@ -730,11 +737,12 @@ namespace pelviria.cube.scada.Norrodex
             try
             {
                 DMDB db = new DMDB("");
+                Dictionary<string, object> param = new Dictionary<string, object>();
                 string UID = drEmp["아이디"].ToString();
                 string q = "select max(No) from diary_list ";
-                q = q + " where 아이디 = '" + sqlText(UID) + "' ";
+                q = q + " where 아이디 = " + sqlText(UID, param) + " ";
                 q = q + " and date(datatime) = '" + dt.ToString("yyyy-MM-dd") + "' ";
-                n = db.sqlToInt(q);
+                n = db.sqlToInt(q, param);
                 n++;
             }
             catch (Exception x)

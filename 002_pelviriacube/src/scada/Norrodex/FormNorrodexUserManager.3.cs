@@ -14,15 +14,15 @@ namespace pelviria.cube.scada.Norrodex {
                 imgCS = (Bitmap)Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "cs16.png"));
                 imgKetoneCS = (Bitmap)Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "ketonecs16.png"));
 
-                colKetone.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
-                Column15.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-
-                // Centres every column and header. This runs after the two alignments set just
-                // above and overrides them, since it also covers colKetone and Column15.
+                // Centres every column and header; the two alignments set just after it keep
+                // colKetone right and Column15 left.
                 for (int c = 0; c < gvEmpDataList.Columns.Count; c++) {
                     gvEmpDataList.Columns[c].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleCenter;
                     gvEmpDataList.Columns[c].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
                 }
+
+                colKetone.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+                Column15.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
 
                 // Fills the time combos last, so a failure earlier in setup leaves them empty.
                 reloadcombox();
@@ -282,8 +282,8 @@ namespace pelviria.cube.scada.Norrodex {
 
         /// <summary>
         /// Deletes a patient in two separate steps: first the row in 인원_목록 by idx, then that
-        /// patient's target_range rows by the 아이디 value. Each step has its own try, so a failure in
-        /// the first still lets the second run, and either can leave the other table's rows behind.
+        /// patient's target_range rows by the 아이디 value. Each step has its own try; the ranges
+        /// are deleted only once the patient row is.
         /// </summary>
         public void doEmpDelet(DataRow dr) {
             if (dr == null) {
@@ -300,7 +300,8 @@ namespace pelviria.cube.scada.Norrodex {
                     // Single quotes are doubled so a value containing a quote stays inside the SQL
                     // literal.
                     string query = "delete FROM 인원_목록 where idx = '" + idx.Replace("'", "''") + "'";
-                    sql.sqlExec(query);
+                    string deleted;
+                    if (!sql.sqlExec(query, out deleted)) return;
                     // The list is reloaded only after the patient row is deleted, before the
                     // target ranges go. A failed first delete skips the reload and the toast.
                     reloadTotal();

@@ -276,6 +276,7 @@ namespace pelviria.cube.scada.Norrodex
         public Bitmap imgKetone = null;
         public Bitmap imgCS = null;
         public Bitmap imgKetoneCS = null;
+        Bitmap imgBlank = new Bitmap(32, 16);
 
         public bool isNew = false;
 

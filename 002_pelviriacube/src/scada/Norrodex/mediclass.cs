@@ -494,6 +494,7 @@ namespace pelviria.cube.scada.Norrodex
             catch(Exception ex)
             {
                 cs.logError(ex, "[ERROR   ]");
+                retv = false;
             }
             return retv;
         }
