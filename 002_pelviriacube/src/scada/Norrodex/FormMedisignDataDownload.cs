@@ -565,15 +565,15 @@ namespace pelviria.cube.scada.Norrodex
 
                     if (DateTime.TryParse(datatime, out dt))
                     {
-                        // Each value is passed through sqlEscape, because it is placed inside a
-                        // quoted SQL literal.
-                        string sql = "select count(*) from diary_list where 아이디 = '"+ sqlEscape(drEmp["아이디"].ToString()) + "' ";
+                        // Each value goes in as a parameter.
+                        Dictionary<string, object> param = new Dictionary<string, object> { { "@id", drEmp["아이디"].ToString() }, { "@sn", edtSN.Text }, { "@no", aRow[0] } };
+                        string sql = "select count(*) from diary_list where 아이디 = @id ";
                         if (edtSN.Text!="")
-                        sql += " and SN = '"+ sqlEscape(edtSN.Text) + "' ";
-                        sql +=" and No = '"+ sqlEscape(aRow[0]) + "' ";
+                        sql += " and SN = @sn ";
+                        sql +=" and No = @no ";
                         sql +=" and DataTime = '"+ dt.ToString("yyyy-MM-dd HH:mm:ss") + "' ";
 
-                        int getCount = dbCommon.sqlToInt(sql);
+                        int getCount = dbCommon.sqlToInt(sql, param);
                         if (getCount > 0)
                         {
                             continue;

@@ -196,15 +196,16 @@ namespace pelviria.cube.scada.Norrodex
                 // yyyy-MM-dd string, so the time of day set on dtpTo has no effect here.
                 sql += " where date(datatime) >= '" + dtpFrom.Value.ToString("yyyy-MM-dd") + "' ";
                 sql += " and   date(datatime) <= '" + dtpTo.Value.ToString("yyyy-MM-dd") + "' ";
-                // Single quotes are doubled so a quote typed into a filter box stays inside the
-                // SQL string literal. All three filters are substring matches.
-                if(edtID.Text.Length > 0) sql += "and 아이디 like '%" + edtID.Text.Replace("'", "''") + "%' ";
+                // The filter boxes' text goes in as parameters. All three filters are substring
+                // matches.
+                Dictionary<string, object> param = new Dictionary<string, object> { { "@id", "%" + edtID.Text + "%" }, { "@name", "%" + edtName.Text + "%" }, { "@sn", "%" + edtSN.Text + "%" } };
+                if(edtID.Text.Length > 0) sql += "and 아이디 like @id ";
                 // The name filter matches against the patient list table and keeps readings whose
                 // 아이디 is among the matches.
-                if (edtName.Text.Length > 0) sql += "and 아이디 in (select 아이디 from 인원_목록 where 성명 like '%" + edtName.Text.Replace("'", "''") + "%') ";
-                if (edtSN.Text.Length > 0) sql += "and SN like '%" + edtSN.Text.Replace("'", "''") + "%' ";
+                if (edtName.Text.Length > 0) sql += "and 아이디 in (select 아이디 from 인원_목록 where 성명 like @name) ";
+                if (edtSN.Text.Length > 0) sql += "and SN like @sn ";
 
-                dtEmpDataList = db.sqlToDT(sql, false);
+                dtEmpDataList = db.sqlToDT(sql, param, false);
                 // These columns are dropped here so they reach neither the grid nor the
                 // spreadsheet export, which writes every remaining column.
                 if(dtEmpDataList.Columns.IndexOf("삭제예약") >= 0)

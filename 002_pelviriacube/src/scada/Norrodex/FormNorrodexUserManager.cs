@@ -334,13 +334,13 @@ namespace pelviria.cube.scada.Norrodex
 
                 // Only IDs of exactly 11 characters that contain a dash are listed, which is the
                 // shape doFindUserID produces: "202405" + "-" + "0013" gives "202405-0013". Search
-                // text has quotes doubled so that a name like O'Neil stays inside the LIKE
-                // literal.
+                // text goes in as parameters, so a name like O'Neil is matched as it is.
                 string sql = "select * from 인원_목록 where 구분 = '고객' and length(아이디) = 11 and 아이디 like '%-%' ";
+                Dictionary<string, object> param = new Dictionary<string, object> { { "@id", "%" + edtID.Text + "%" }, { "@name", "%" + edtName.Text + "%" } };
                 if (edtID.Text.Length > 0)
-                    sql += "and 아이디 like '%" + edtID.Text.Replace("'", "''") + "%' ";
+                    sql += "and 아이디 like @id ";
                 if (edtName.Text.Length > 0)
-                    sql += "and 아이디 in (select 아이디 from 인원_목록 where 성명 like '%" + edtName.Text.Replace("'", "''") + "%') ";
+                    sql += "and 아이디 in (select 아이디 from 인원_목록 where 성명 like @name) ";
                 // The sort radios are checked in this order and the first checked one wins; if
                 // none is checked the query has no ORDER BY and row order is left to the database.
                 if (chkOrderBirth.Checked)
@@ -350,7 +350,7 @@ namespace pelviria.cube.scada.Norrodex
                 else if (chkOrderName.Checked)
                     sql += " order by 성명 ";
 
-                dtEmp = db.sqlToDT(sql, false);
+                dtEmp = db.sqlToDT(sql, param, false);
                 // The grid runs in virtual mode: only the row count is set here, and the cells are
                 // filled on demand by gvEmpList_CellValueNeeded from dtEmp, so dtEmp must be
                 // replaced before RowCount is changed.

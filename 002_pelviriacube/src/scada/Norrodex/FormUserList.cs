@@ -57,12 +57,13 @@ namespace pelviria.cube.scada.Norrodex
                 DMDB db = new DMDB("");
 
                 string sql = "select * from user_info ";
-                if (edtID.Text.Length > 0) sql += "and userid like '%" + edtID.Text.Replace("'", "''") + "%' ";
-                if (edtName.Text.Length > 0) sql += "and name like '%" + edtName.Text.Replace("'", "''") + "%' ";
+                Dictionary<string, object> param = new Dictionary<string, object> { { "@id", "%" + edtID.Text + "%" }, { "@name", "%" + edtName.Text + "%" } };
+                if (edtID.Text.Length > 0) sql += "and userid like @id ";
+                if (edtName.Text.Length > 0) sql += "and name like @name ";
                 
                 sql = sql.Replace("info and", "info where");
 
-                dtEmpDataList = db.sqlToDT(sql, false);
+                dtEmpDataList = db.sqlToDT(sql, param, false);
 
                 gvEmpDataList.RowCount = dtEmpDataList.Rows.Count;
                 gvEmpDataList.Invalidate();
