@@ -864,7 +864,8 @@ namespace pelviria
                 if (liststoo.Count > 0)
                 {
                     MessageBox.Show("삭제하려는 행의 하위 내용에 데이터가 남아 있어 지울 수 없습니다. 삭제에서 제외합니다.\r\n" + string.Join("\r\n", liststoo));
-                    lidx = liststoo2;
+                    // a row is deleted only when no link found child rows for it (each link lists it once)
+                    lidx = lidx.Where(i => liststoo2.Count(j => j == i) == dt.Rows.Count).ToList();
                 }
 
                 if (lidx.Count > 0)
@@ -1098,7 +1099,16 @@ namespace pelviria
 
             if (!isAdd)
             {
-                db.sqlExec("delete from " + table); 
+                // the rows are removed only once the workbook reads, so a file that cannot be read keeps them
+                try
+                {
+                    using (XLWorkbook wbt = new XLWorkbook(xlsfile)) wbt.Worksheet(1).LastRowUsed().RowNumber();
+                    db.sqlExec("delete from " + table); 
+                }
+                catch (Exception E)
+                {
+                    cs.logError(E);
+                }
             }
 
             string s = XlsXmlToTable(xlsfile, atable, isUseXlsData, isDupe);
@@ -2738,7 +2748,7 @@ namespace pelviria
                 if (int.TryParse(f.edtValue.Text, out days))
                 {
                     string sqlt = "update "+ table +" set "+ gv.FocusedColumn.FieldName +" = date_add("+ gv.FocusedColumn.FieldName +", interval "+ days.ToString() +" day) ";
-                    db.sqlExec(sqlt);
+                    db.sqlExec(sqlt + " where " + idx + " = @idx", new Dictionary<string, object> { { "@idx", dr[idx] } });
                 }
                 
                 reload("");

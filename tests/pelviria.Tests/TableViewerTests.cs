@@ -146,7 +146,9 @@ namespace pelviria.Tests
         public void Delete_asks_and_keeps_rows_that_have_child_rows_naming_them()
         {
             var db = Db();
-            db.sqlExec("insert into _table_link (테이블, 필드, 참조테이블, 참조필드, 상위연결) values ('부품_이력', '품명', '부품', '품명', 1)");
+            // a second child table, with no rows: 볼트's child row in 부품_이력 still keeps it
+            db.sqlExec("create table 부품_재고 (idx int auto_increment primary key, 품명 varchar(50) not null default '');" +
+                "insert into _table_link (테이블, 필드, 참조테이블, 참조필드, 상위연결) values ('부품_이력', '품명', '부품', '품명', 1), ('부품_재고', '품명', '부품', '품명', 1)");
             var f = Open("부품", "");
             f.gv.ClearSelection();
             f.gv.Rows[0].Selected = true;
@@ -211,9 +213,9 @@ namespace pelviria.Tests
                 ws.Cell(6, 5).Value = "Y";
                 wb.Save();
             }
-            f.txtCnt.Text = "";
-            T.WithDialogs(() =>
+            Action<string> upload = x => T.WithDialogs(() =>
             {
+                said.Clear();
                 f.btnXlsUpload.PerformClick();
                 Until(() => said.Contains("등록 하였습니다."));
             }, d =>
@@ -225,12 +227,20 @@ namespace pelviria.Tests
                 }
                 else if (d.Text == "Open")
                 {
-                    T.All(d).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+                    T.All(d).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = x;
                     T.Click(d, "Open");
                 }
                 else
                     Answer(d);
             });
+            // a file that is no workbook removes nothing
+            string bad = Path.Combine(T.Dir, "temp", "t_bad.xlsx");
+            File.WriteAllText(bad, "no workbook");
+            upload(bad);
+            Assert.Equal(3, new DMDB("").sqlToInt("select count(*) from 부품"));
+            foreach (string old in Directory.GetFiles(Path.Combine(T.Dir, "temp"), "temp_*.xlsx")) File.Delete(old);
+            f.txtCnt.Text = "";
+            upload(file);
             var rows = new DMDB("").sqlToDT("select 품명, 수량, date_format(입고일, '%Y-%m-%d'), 사용 from 부품 order by idx").Rows.Cast<DataRow>()
                 .Select(r => string.Join("|", r.ItemArray)).ToArray();
             Assert.Equal(new[] { "볼트M8|10|2024-01-02|1", "너트|20|2024-02-03|1", "와셔|30|2024-03-04|0", "스프링|7|2024-05-06|1" }, rows);
@@ -333,7 +343,8 @@ namespace pelviria.Tests
             T.WithDialogs(() => ColumnMenu(f, "일련번호", "일련번호 일괄변경(사업연도2자리+연번6자리)"), Answer);
             Assert.Equal("24000001,24000002,25000001", db.sqlToText("select group_concat(일련번호 order by idx) from 과제"));
             T.WithDialogs(() => ColumnMenu(f, "시작일", "날짜 증가"), d => { ((FormInput)d).edtValue.Text = "3"; T.Click(d, "확인"); });
-            Assert.Equal("2024-03-04,2000-01-04,2025-02-03", db.sqlToText("select group_concat(date_format(시작일, '%Y-%m-%d') order by idx) from 과제"));
+            // only the focused (first) row's date moves
+            Assert.Equal("2024-03-04,2000-01-01,2025-01-31", db.sqlToText("select group_concat(date_format(시작일, '%Y-%m-%d') order by idx) from 과제"));
             f.Close();
         }
 
