@@ -159,6 +159,11 @@ namespace pelviria.Tests
             Assert.Equal(new[] { "Time", "LI-281", "TI511_PV" }, gv.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText));
             Assert.Equal(new[] { "5.00", "1.00", "6.00", "2.00" }, new[] { 0, 1 }.SelectMany(r => new[] { Cell(gv, "LI-281", r), Cell(gv, "TI511_PV", r) }));
             Assert.Equal("5.00", list.Rows[0].Cells[4].Value);
+
+            // a time that only TI511_PV has: each value stays in the row of its own time
+            Db("insert into raw (eq, datatime, tag, value) values ('e', '" + y + "09:59:59', 'TI511_PV', 3)");
+            Assert.Equal(new[] { y + "09:59:59", y + "10:00:00", y + "10:00:01" }, Load(f, 1));
+            Assert.Equal(new[] { "0.00", "3.00", "5.00", "1.00", "6.00", "2.00" }, new[] { 0, 1, 2 }.SelectMany(r => new[] { Cell(gv, "LI-281", r), Cell(gv, "TI511_PV", r) }));
             f.Close();
         }
 

@@ -104,8 +104,9 @@ namespace pelviria.cube.scada
            
 
             // Loading runs on a separate thread so the queries do not freeze the form. Everything
-            // in loadData that touches a control goes through Invoke.
-            Thread t = new Thread(() => loadData());
+            // in loadData that touches a control goes through Invoke. One load runs at a time: a
+            // second press waits until the first has filled the dictionaries.
+            Thread t = new Thread(() => { lock (dicData) loadData(); });
             t.Start();
         }
 
@@ -161,9 +162,13 @@ namespace pelviria.cube.scada
         {
             try
             {
+                // The checked tags are read on the UI thread, where clicks change dicCheck; the load
+                // works on this copy.
+                List<string> lCheck = null;
                 this.Invoke(new Action(() =>
                 {
                     pLoading.Visible = true;
+                    lCheck = dicCheck.Keys.ToList();
                 }));
 
                 dicSeries.Clear();
@@ -180,7 +185,7 @@ namespace pelviria.cube.scada
 
                 
 
-                foreach (string tt in dicCheck.Keys)
+                foreach (string tt in lCheck)
                 {
                     // Each tag goes into a quoted SQL literal. Backslashes are doubled because
                     // MySQL treats them as escapes inside strings by default. A single quote is
@@ -206,9 +211,10 @@ namespace pelviria.cube.scada
                 dtTime = dkdb.sqlToDT(sql);
 
                 int ctTime = dtTime.Rows.Count;
+                foreach (DataRow r in dtTime.Rows) lTime.Add(cs.strTodt(r["datatime"].ToString()));
 
                
-                foreach (string t in dicCheck.Keys)
+                foreach (string t in lCheck)
                 {
                    
 
@@ -230,7 +236,7 @@ namespace pelviria.cube.scada
                 this.dt = dkdb.sqlToDT(sql);
                 
 
-                foreach (string t in dicCheck.Keys)
+                foreach (string t in lCheck)
                 {
                     // Each TData takes the load time, so the tag list's Time column shows when the
                     // load ran, not a sample time.
@@ -268,8 +274,8 @@ namespace pelviria.cube.scada
 
                     // Rows arrive sorted by eq, tag and datatime, so the rows of one tag are
                     // adjacent and in time order. index is the row's position within its tag and
-                    // restarts at 0 when the tag changes, so entry i of a tag's array holds its
-                    // i-th sample.
+                    // restarts at 0 when the tag changes. A value is stored at the grid row of its
+                    // own timestamp: lTime holds dtTime's times in the same order.
                     if(pre_tag != tag)
                     {
                         index = 0;
@@ -280,7 +286,7 @@ namespace pelviria.cube.scada
                         index++;
                     }
 
-                    dicData[tag][index] = val;
+                    dicData[tag][lTime.BinarySearch(dt)] = val;
 
                     if (val < dmin) dmin = val;
                     if (val > dmax) dmax = val;
@@ -320,7 +326,7 @@ namespace pelviria.cube.scada
                     // sideways.
                     gv.Columns[gv.Columns.Count - 1].Frozen = true;
 
-                    foreach (string t in dicCheck.Values)
+                    foreach (string t in lCheck)
                     {
                         gv.Columns.Add("col" + t, t);
                         gv.Columns[gv.Columns.Count - 1].Width = 80;
