@@ -79,13 +79,16 @@ namespace pelviria.Tests
         public void Main_mimic_shows_each_tags_value_and_unit_and_follows_tag_list()
         {
             Db("update tag_list set 값 = '12.5' where 태그 = 'WI-01_PV'; update tag_list set 값 = '1' where 태그 = 'V-101';" +
-               " update tag_list set 값 = '40' where 태그 = 'LI-281'; delete from tag_list where 태그 = 'T-011_PV'");
+               " update tag_list set 값 = '40' where 태그 = 'LI-281'; delete from tag_list where 태그 = 'T-011_PV';" +
+               " update tag_list set 값 = '18' where 태그 = 'TI-211'; update tag_list set 값 = '1' where 태그 = 'V-221'");
             var f = Open(new FormScadaZALRIVIA_Main());
             var pv = Grid(f, "taggrpR201PV");
             Assert.True(Until(() => Cell(pv, "WI-01_PV") == "12.5kg"));
             Assert.Equal("", Cell(pv, "T-011_PV"));
             Assert.Equal("1", Cell(Grid(f, "taggrpR201V"), "V-101"));
             Assert.Equal("40%", Cell(Grid(f, "taggrpUtilityT_LEVEL"), "LI-281"));
+            Assert.Equal("18℃", Cell(Grid(f, "taggrpUtility_CoolantTemp"), "TI-211"));
+            Assert.Equal("1", Cell(Grid(f, "taggrpR202V_sub"), "V-221"));
             Assert.Equal("R201 Process Value", T.All(f.Controls.Find("taggrpR201PV", true)[0]).First(c => c.Name == "txtTagGrp").Text);
 
             Db("update tag_list set 값 = '13.0' where 태그 = 'WI-01_PV'");
@@ -97,11 +100,12 @@ namespace pelviria.Tests
         public void R202_and_Utility_mimics_show_their_groups()
         {
             Db("update tag_list set 값 = '65.2' where 태그 = 'TI-021_PV'; update tag_list set 값 = '18' where 태그 = 'TI-211';" +
-               " update tag_list set 값 = '1' where 태그 = 'P01'");
+               " update tag_list set 값 = '1' where 태그 = 'P01'; update tag_list set 값 = '1' where 태그 = 'V-221'");
             var r202 = Open(new FormScadaZALRIVIA_R202());
             var util = Open(new FormScadaZALRIVIA_Utility());
             Assert.True(Until(() => Cell(Grid(r202, "taggrpR202PV"), "TI-021_PV") == "65.2℃"));
             Assert.Equal("1", Cell(Grid(r202, "taggrpR202Process"), "P01"));
+            Assert.Equal("1", Cell(Grid(r202, "taggrpR202V_sub"), "V-221"));
             Assert.Equal("18℃", Cell(Grid(util, "taggrpUtility_CoolantTemp"), "TI-211"));
             Done(util);
             r202.Close();
@@ -114,7 +118,7 @@ namespace pelviria.Tests
                " insert into raw (eq, datatime, tag, value) values ('e', '2026-01-02 10:00:05', 'TI511_PV', 71.5), ('e', '2026-01-02 09:59:00', 'TI511_PV', 69)");
             var f = Open(new FormOverview());
             var gv = T.All(f).OfType<DataGridView>().Single();
-            Assert.Equal(180, gv.ColumnCount);
+            Assert.Equal(199, gv.ColumnCount);
             Assert.Equal(new[] { "TI511_PV", "71.5", "10:00:05" }, new[] { 0, 1, 2 }.Select(r => Cell(gv, "TI511_PV", r)));
             Assert.Equal("40", Cell(gv, "LI-281", 1));
 

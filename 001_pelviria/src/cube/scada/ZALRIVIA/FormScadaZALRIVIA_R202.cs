@@ -71,26 +71,26 @@ namespace pelviria.cube.scada.ZALRIVIA
             taggrpR202V.makeGrid();
 
             // No Title is set for this group, so it keeps the designer's "-".
-            taggrpR202V_sub.tagAdd("V-121");
-            taggrpR202V_sub.tagAdd("V-122");
-            taggrpR202V_sub.tagAdd("V-123");
-            taggrpR202V_sub.tagAdd("V-124");
-            taggrpR202V_sub.tagAdd("V-125");
-            taggrpR202V_sub.tagAdd("V-126");
-            taggrpR202V_sub.tagAdd("V-127");
-            taggrpR202V_sub.tagAdd("V-128");
-            taggrpR202V_sub.tagAdd("V-129");
-            taggrpR202V_sub.tagAdd("V-130");
-            taggrpR202V_sub.tagAdd("V-131");
-            taggrpR202V_sub.tagAdd("V-132");
-            taggrpR202V_sub.tagAdd("V-133");
-            taggrpR202V_sub.tagAdd("V-134");
-            taggrpR202V_sub.tagAdd("V-135");
-            taggrpR202V_sub.tagAdd("V-136");
-            taggrpR202V_sub.tagAdd("V-137");
-            taggrpR202V_sub.tagAdd("V-138");
-            taggrpR202V_sub.tagAdd("V-139");
-            taggrpR202V_sub.tagAdd("V-140");
+            taggrpR202V_sub.tagAdd("V-221");
+            taggrpR202V_sub.tagAdd("V-222");
+            taggrpR202V_sub.tagAdd("V-223");
+            taggrpR202V_sub.tagAdd("V-224");
+            taggrpR202V_sub.tagAdd("V-225");
+            taggrpR202V_sub.tagAdd("V-226");
+            taggrpR202V_sub.tagAdd("V-227");
+            taggrpR202V_sub.tagAdd("V-228");
+            taggrpR202V_sub.tagAdd("V-229");
+            taggrpR202V_sub.tagAdd("V-230");
+            taggrpR202V_sub.tagAdd("V-231");
+            taggrpR202V_sub.tagAdd("V-232");
+            taggrpR202V_sub.tagAdd("V-233");
+            taggrpR202V_sub.tagAdd("V-234");
+            taggrpR202V_sub.tagAdd("V-235");
+            taggrpR202V_sub.tagAdd("V-236");
+            taggrpR202V_sub.tagAdd("V-237");
+            taggrpR202V_sub.tagAdd("V-238");
+            taggrpR202V_sub.tagAdd("V-239");
+            taggrpR202V_sub.tagAdd("V-240");
             taggrpR202V_sub.makeGrid();
 
 
