@@ -64,7 +64,16 @@ namespace pelviria.Tests
                 f.reloadPLCToTag();
                 Assert.Equal("4321", db.sqlToText("select 값 from tag_list where 태그 = 'A'"));
                 Assert.Equal(4, db.sqlToInt("select count(*) from raw"));
-                f.Dispose();
+
+                // opening the form starts the poll, closing it ends it
+                f.Show();
+                for (int i = 0; i < 50 && db.sqlToInt("select count(*) from raw") == 4; i++) T.Pump(100);
+                Assert.True(db.sqlToInt("select count(*) from raw") > 4);
+                f.Close();
+                T.Pump(1500);
+                int n = db.sqlToInt("select count(*) from raw");
+                T.Pump(2500);
+                Assert.Equal(n, db.sqlToInt("select count(*) from raw"));
             }
             finally
             {

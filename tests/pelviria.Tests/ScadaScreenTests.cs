@@ -66,6 +66,15 @@ namespace pelviria.Tests
             return Convert.ToString(gv.Rows[row].Cells[gv.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == header).Index].Value);
         }
 
+        /// <summary>How often the error log (shared with the program's writes) names what.</summary>
+        static int Logged(string what)
+        {
+            string file = Path.Combine(T.Dir, "log", "error_" + DateTime.Now.ToString("yyyyMMdd") + ".txt");
+            if (!File.Exists(file)) return 0;
+            using (var r = new StreamReader(new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+                return r.ReadToEnd().Split('\n').Count(l => l.Contains(what));
+        }
+
         static void XClick(DataGridView gv, int col, int row)
         {
             Rectangle r = gv.GetColumnDisplayRectangle(col, false);
@@ -126,6 +135,12 @@ namespace pelviria.Tests
             Assert.True(Until(() => Cell(gv, "TI511_PV", 1) == "72"));
             Assert.Equal("10:00:06", Cell(gv, "TI511_PV", 2));
             f.Close();
+
+            // closing ends its poll: no more failed repaints of the closed form
+            T.Pump(1500);
+            int n = Logged("FormOverview.reloadTag");
+            T.Pump(2500);
+            Assert.Equal(n, Logged("FormOverview.reloadTag"));
         }
 
         static string[] Load(FormDataHistory f, int preset)

@@ -43,6 +43,7 @@ namespace pelviria.cube.scada
             init();
 
             Thread thdLoop = new Thread(() => doLoop());
+            thdLoop.IsBackground = true;
             thdLoop.Start();
         }
 
@@ -117,11 +118,12 @@ namespace pelviria.cube.scada
         }
 
         /// <summary>
-        /// Never returns. Errors are logged and the loop carries on.
+        /// Returns once the form is disposed (closed); a hidden form keeps polling. Errors are
+        /// logged and the loop carries on.
         /// </summary>
         public void doLoop()
         {
-            while (true)
+            while (!IsDisposed)
             {
                 try
                 {

@@ -22,6 +22,7 @@ namespace pelviria.cube.scada.ZALRIVIA
             // Polling runs on its own thread, so the query and the sleep never block the UI
             // thread.
             Thread oThread = new Thread(new ThreadStart(() => doLoop()));
+            oThread.IsBackground = true;
             oThread.Start();
 
         }

@@ -35,6 +35,7 @@ namespace pelviria.cube.scada.IOServer.LGXGTPLC
             // Runs the poll loop off the UI thread, so the grid and labels must be touched only
             // through Invoke.
             Thread td = new Thread(() => doLoop());
+            td.IsBackground = true;
             td.Start();
         }
 
@@ -46,7 +47,8 @@ namespace pelviria.cube.scada.IOServer.LGXGTPLC
             // 데이터 로드
             reloadTagList();
 
-            while(true)
+            // polls until the form is disposed (closed); a hidden form keeps polling
+            while(!IsDisposed)
             {
                 reloadPLCToTag();
                 Thread.Sleep(1000);
