@@ -76,7 +76,7 @@ namespace pelviria.cube.scada
                 // Registers with the shared CubeEq.fTagList. Cells then read its dicTagList, not
                 // this control's own.
                 fTagList = CubeEq.fTagList;
-                fTagList.lFrameTagGrp.Add(this);
+                lock (fTagList.lFrameTagGrp) fTagList.lFrameTagGrp.Add(this);
 
             }
             catch (Exception ex)

@@ -42,7 +42,8 @@ namespace pelviria.cube.scada.ZALRIVIA
                     {
                         string tag = kv.Key;
                         string v = kv.Value["값"].ToString();
-                        if (tag.EndsWith("_ON"))
+                        // An _ON row counts as on ("1") only when its value is not 0.
+                        if (tag.EndsWith("_ON") && cs.strToDouble(v) != 0)
                         {
                             v = "1";
                         }
@@ -64,7 +65,11 @@ namespace pelviria.cube.scada.ZALRIVIA
                         uiUpdate(tag, v);
 
                     }
-                    foreach (FrameTagGroupRealtime tagGrp in lFrameTagGrp)
+                    // Screens register their groups on the UI thread (makeGrid), so the list is
+                    // copied under its lock.
+                    FrameTagGroupRealtime[] grps;
+                    lock (lFrameTagGrp) grps = lFrameTagGrp.ToArray();
+                    foreach (FrameTagGroupRealtime tagGrp in grps)
                     {
                         tagGrp.doUIUpdate();
                     }
@@ -113,13 +118,17 @@ namespace pelviria.cube.scada.ZALRIVIA
                 {
                     string tag = (string)obj.Tag;
                     bool b = false;
-                    if (!dicTagObj.ContainsKey(tag))
+                    // uiUpdate reads dicTagObj on the poll thread, under the same lock.
+                    lock (dicTagObj)
                     {
-                        dicTagObj.Add(tag, new List<Control>());
+                        if (!dicTagObj.ContainsKey(tag))
+                        {
+                            dicTagObj.Add(tag, new List<Control>());
+                        }
+                        // Adding one control twice lists it twice, so it is updated twice per cycle.
+                        // dicObjTag keeps the first tag.
+                        dicTagObj[tag].Add(obj);
                     }
-                    // Adding one control twice lists it twice, so it is updated twice per cycle.
-                    // dicObjTag keeps the first tag.
-                    dicTagObj[tag].Add(obj);
                     b = true;
                     if (!dicObjTag.ContainsKey(obj))
                     {
@@ -150,7 +159,9 @@ namespace pelviria.cube.scada.ZALRIVIA
             try
             {
                 List<Control> l = null;
-                if (dicTagObj.TryGetValue(tag, out l))
+                // add fills dicTagObj on the UI thread: the controls are copied under its lock.
+                lock (dicTagObj) if (dicTagObj.TryGetValue(tag, out l)) l = l.ToList();
+                if (l != null)
                 {
                     foreach (Control c in l)
                     {
