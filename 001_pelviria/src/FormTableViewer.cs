@@ -44,6 +44,7 @@ namespace pelviria
         public DataTable dtSub = null;
         public DataRow drParent = null;
         public string idx = "idx";
+        readonly object lockReload = new object();
         public string where= "";
         public string order= "";
         public string whereadd= "";
@@ -446,7 +447,8 @@ namespace pelviria
                     where = awhere.Split('@')[0];
             }
 
-            Thread t = new Thread(new ThreadStart(() => doReload()));
+            // one threaded reload at a time, so each fills dt and the grid from its own query
+            Thread t = new Thread(new ThreadStart(() => { lock (lockReload) doReload(); }));
             t.Start();
 		}
 
@@ -963,8 +965,8 @@ namespace pelviria
 
                 if (dt == null || gv.RowCount == 0)
                 {
-                    lastidx = db.sqlExec("insert into " + table + " (" + dt.Columns[0].ColumnName + ") values (1)");
-                    sqlforexcel = "select * from " + table + " where " + dt.Columns[0].ColumnName + " = " + lastidx;
+                    lastidx = db.sqlExec("insert into " + table + " (" + idx + ") values (1)");
+                    sqlforexcel = "select * from " + table + " where " + idx + " = " + lastidx;
 
                     doReload();
                     if (lastidx != "")
@@ -1304,7 +1306,7 @@ namespace pelviria
                                     DateTime.TryParse(cellval, null,System.Globalization.DateTimeStyles.AssumeLocal, out dtr);
                                     cellval = dtr.ToString("yyyy-MM-dd HH:mm:ss");
                                 }
-                                else if(cellval.Length == 8)
+                                else if(cellval.Length == 8 && cellval.All(char.IsDigit))
                                 {
                                     cellval = cellval.Substring(0, 4) + "-" + cellval.Substring(4, 2) + "-" + cellval.Substring(6, 2);
 								}
@@ -1764,6 +1766,7 @@ namespace pelviria
             catch (Exception E)
             {
                 cs.logError(E);
+                throw;
             }
         }
         
