@@ -44,6 +44,7 @@ namespace pelviria
         public DataTable dtSub = null;
         public DataRow drParent = null;
         public string idx = "idx";
+        readonly object lockReload = new object();
         public string where= "";
         public string order= "";
         public string whereadd= "";
@@ -446,7 +447,8 @@ namespace pelviria
                     where = awhere.Split('@')[0];
             }
 
-            Thread t = new Thread(new ThreadStart(() => doReload()));
+            // one threaded reload at a time, so each fills dt and the grid from its own query
+            Thread t = new Thread(new ThreadStart(() => { lock (lockReload) doReload(); }));
             t.Start();
 		}
 
@@ -864,7 +866,8 @@ namespace pelviria
                 if (liststoo.Count > 0)
                 {
                     MessageBox.Show("삭제하려는 행의 하위 내용에 데이터가 남아 있어 지울 수 없습니다. 삭제에서 제외합니다.\r\n" + string.Join("\r\n", liststoo));
-                    lidx = liststoo2;
+                    // a row is deleted only when no link found child rows for it (each link lists it once)
+                    lidx = lidx.Where(i => liststoo2.Count(j => j == i) == dt.Rows.Count).ToList();
                 }
 
                 if (lidx.Count > 0)
@@ -962,8 +965,8 @@ namespace pelviria
 
                 if (dt == null || gv.RowCount == 0)
                 {
-                    lastidx = db.sqlExec("insert into " + table + " (" + dt.Columns[0].ColumnName + ") values (1)");
-                    sqlforexcel = "select * from " + table + " where " + dt.Columns[0].ColumnName + " = " + lastidx;
+                    lastidx = db.sqlExec("insert into " + table + " (" + idx + ") values (1)");
+                    sqlforexcel = "select * from " + table + " where " + idx + " = " + lastidx;
 
                     doReload();
                     if (lastidx != "")
@@ -1098,7 +1101,16 @@ namespace pelviria
 
             if (!isAdd)
             {
-                db.sqlExec("delete from " + table); 
+                // the rows are removed only once the workbook reads, so a file that cannot be read keeps them
+                try
+                {
+                    using (XLWorkbook wbt = new XLWorkbook(xlsfile)) wbt.Worksheet(1).LastRowUsed().RowNumber();
+                    db.sqlExec("delete from " + table); 
+                }
+                catch (Exception E)
+                {
+                    cs.logError(E);
+                }
             }
 
             string s = XlsXmlToTable(xlsfile, atable, isUseXlsData, isDupe);
@@ -1294,7 +1306,7 @@ namespace pelviria
                                     DateTime.TryParse(cellval, null,System.Globalization.DateTimeStyles.AssumeLocal, out dtr);
                                     cellval = dtr.ToString("yyyy-MM-dd HH:mm:ss");
                                 }
-                                else if(cellval.Length == 8)
+                                else if(cellval.Length == 8 && cellval.All(char.IsDigit))
                                 {
                                     cellval = cellval.Substring(0, 4) + "-" + cellval.Substring(4, 2) + "-" + cellval.Substring(6, 2);
 								}
@@ -1754,6 +1766,7 @@ namespace pelviria
             catch (Exception E)
             {
                 cs.logError(E);
+                throw;
             }
         }
         
@@ -2738,7 +2751,7 @@ namespace pelviria
                 if (int.TryParse(f.edtValue.Text, out days))
                 {
                     string sqlt = "update "+ table +" set "+ gv.FocusedColumn.FieldName +" = date_add("+ gv.FocusedColumn.FieldName +", interval "+ days.ToString() +" day) ";
-                    db.sqlExec(sqlt);
+                    db.sqlExec(sqlt + " where " + idx + " = @idx", new Dictionary<string, object> { { "@idx", dr[idx] } });
                 }
                 
                 reload("");
