@@ -94,13 +94,6 @@ namespace pelviria.cube
             return exec(sql, param, out id);
         }
 
-        /// <summary>As sqlExec(sql), with the values of the @names in sql passed as parameters.</summary>
-        public string sqlExec(string sql, Dictionary<string, object> param)
-        {
-            string id;
-            return exec(sql, param, out id) ? id : "";
-        }
-
         bool exec(string sql, Dictionary<string, object> param, out string id)
         {
             id = "";
