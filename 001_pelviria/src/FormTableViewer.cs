@@ -1569,7 +1569,7 @@ namespace pelviria
             catch (Exception E)
             {
                 cs.logError(E);
-                MessageBox.Show(E.Message);
+                lResult.Add(E.Message);   // shown by doXlsUpload instead of its success message
             }
             finally
             {
@@ -2238,8 +2238,9 @@ namespace pelviria
 				DataRow drd = null;
 				if (d.TryGetValue(col, out drd))
 				{
-					string type = drd["data_type"].ToString();
-					string maxlen = drd["character_maximum_length"].ToString();
+					// the full column type (length, precision and scale), so a decimal(8,2) keeps its cents
+					string type = drd["column_type"].ToString();
+					string maxlen = "";
 					string sql1 = "";
 					if (maxlen == "")
 						sql1 = "ALTER TABLE `" + table + "` MODIFY COLUMN `" + col + "` " + type + " AFTER `" + scol + "`;";
@@ -2269,8 +2270,9 @@ namespace pelviria
 				DataRow drd = null;
 				if (d.TryGetValue(col, out drd))
 				{
-					string type = drd["data_type"].ToString();
-					string maxlen = drd["character_maximum_length"].ToString();
+					// the full column type (length, precision and scale), so a decimal(8,2) keeps its cents
+					string type = drd["column_type"].ToString();
+					string maxlen = "";
 					string sql1 = "";
 					if (maxlen == "")
 						sql1 = "ALTER TABLE `" + table + "` MODIFY COLUMN `" + col + "` " + type + " AFTER `" + scol + "`;";
@@ -2299,8 +2301,9 @@ namespace pelviria
 				DataRow drd = null;
 				if (d.TryGetValue(col, out drd))
 				{
-					string type = drd["data_type"].ToString();
-					string maxlen = drd["character_maximum_length"].ToString();
+					// the full column type (length, precision and scale), so a decimal(8,2) keeps its cents
+					string type = drd["column_type"].ToString();
+					string maxlen = "";
 					string sql1 = "ALTER TABLE `" + table + "` MODIFY COLUMN `" + col + "` " + type + (maxlen == "" ? "" : "(" + maxlen + ")") + " AFTER `" + scol + "`;";
 
 					db.sqlExec(sql1);

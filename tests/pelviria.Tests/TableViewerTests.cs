@@ -217,7 +217,7 @@ namespace pelviria.Tests
             {
                 said.Clear();
                 f.btnXlsUpload.PerformClick();
-                Until(() => said.Contains("등록 하였습니다."));
+                Until(() => said.Count > 0 && !T.All(f).First(c => c.Name == "pExcel").Visible);
             }, d =>
             {
                 if (d is FormXlsUploadDlg)
@@ -238,9 +238,11 @@ namespace pelviria.Tests
             File.WriteAllText(bad, "no workbook");
             upload(bad);
             Assert.Equal(3, new DMDB("").sqlToInt("select count(*) from 부품"));
+            Assert.DoesNotContain("등록 하였습니다.", said);     // the error alone is shown
             foreach (string old in Directory.GetFiles(Path.Combine(T.Dir, "temp"), "temp_*.xlsx")) File.Delete(old);
             f.txtCnt.Text = "";
             upload(file);
+            Assert.Contains("등록 하였습니다.", said);
             var rows = new DMDB("").sqlToDT("select 품명, 수량, date_format(입고일, '%Y-%m-%d'), 사용 from 부품 order by idx").Rows.Cast<DataRow>()
                 .Select(r => string.Join("|", r.ItemArray)).ToArray();
             Assert.Equal(new[] { "볼트M8|10|2024-01-02|1", "너트|20|2024-02-03|1", "와셔|30|2024-03-04|0", "스프링|7|2024-05-06|1" }, rows);
@@ -349,14 +351,16 @@ namespace pelviria.Tests
         }
 
         [Fact]
-        public void Column_menu_moves_a_column_with_lower_case_ascii_name_one_place_left()
+        public void Column_menu_moves_a_column_with_lower_case_ascii_name_one_place_left_keeping_its_type()
         {
             var db = Db();
-            db.sqlExec("create table item (idx int auto_increment primary key, code varchar(10) not null default '', name varchar(20) not null default '');" +
-                "insert into item (code, name) values ('A1', 'bolt')");
+            db.sqlExec("create table item (idx int auto_increment primary key, code varchar(10) not null default '', name varchar(20) not null default '', price decimal(8,2) null);" +
+                "insert into item (code, name, price) values ('A1', 'bolt', 1.25)");
             var f = Open("item", "");
             ColumnMenu(f, "name", "필드 이전(←)");
-            Assert.Equal("idx,name,code", string.Join(",", db.getFieldList("item", false)));
+            Assert.Equal("idx,name,code,price", string.Join(",", db.getFieldList("item", false)));
+            ColumnMenu(f, "price", "필드 처음으로");
+            Assert.Equal("1.25", db.sqlToText("select price from item"));
             f.Close();
         }
     }

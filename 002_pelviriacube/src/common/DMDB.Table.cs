@@ -25,7 +25,7 @@ namespace pelviria.cube
         public Dictionary<string, DataRow> getFieldInfo(string table)
         {
             Dictionary<string, DataRow> dic = new Dictionary<string, DataRow>(StringComparer.OrdinalIgnoreCase);
-            DataTable dt = sqlToDT("select column_name, data_type, character_maximum_length, ordinal_position from information_schema.columns " +
+            DataTable dt = sqlToDT("select column_name, data_type, character_maximum_length, column_type, ordinal_position from information_schema.columns " +
                 "where table_schema = @db and table_name = @table order by ordinal_position", new Dictionary<string, object> { { "@db", db }, { "@table", table } });
             foreach (DataRow dr in dt.Rows)
                 dic[dr["column_name"].ToString()] = dr;
