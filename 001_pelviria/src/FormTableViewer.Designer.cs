@@ -60,7 +60,7 @@ namespace pelviria
             this.btnMergeXlsDown = new Menporul.Windows.Controls.MenNormalButton();
             this.btnReport = new Menporul.Windows.Controls.MenNormalButton();
             this.pLastUpdate = new pelviria.cube.CubePanel();
-            this.txtLastUpadte = new System.Windows.Forms.Label();
+            this.txtLastUpdate = new System.Windows.Forms.Label();
             this.popupOption = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.최근데이터순으로불러오기ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.pCnt = new pelviria.cube.CubePanel();
@@ -93,7 +93,7 @@ namespace pelviria
             this.panel7 = new System.Windows.Forms.Panel();
             this.panel1 = new System.Windows.Forms.Panel();
             this.pColList = new System.Windows.Forms.Panel();
-            this.guna2Button2 = new Menporul.Windows.Controls.MenNormalButton();
+            this.btnColListSelect = new Menporul.Windows.Controls.MenNormalButton();
             this.lColList = new System.Windows.Forms.ListBox();
             this.pExcel = new pelviria.cube.CubePanel();
             this.doubleBufferedPanel13 = new pelviria.cube.CubePanel();
@@ -289,7 +289,7 @@ namespace pelviria
             this.표시OFFToolStripMenuItem.Name = "표시OFFToolStripMenuItem";
             this.표시OFFToolStripMenuItem.Size = new System.Drawing.Size(321, 22);
             this.표시OFFToolStripMenuItem.Text = "표시 OFF";
-            this.표시OFFToolStripMenuItem.Click += new System.EventHandler(this.숨기기ToolStripMenuItem_Click);
+            this.표시OFFToolStripMenuItem.Click += new System.EventHandler(this.표시OFFToolStripMenuItem_Click);
             // 
             // 숨기기MenuItem
             // 
@@ -421,7 +421,7 @@ namespace pelviria
             this.일련번호일괄변경사업연도2자리연번6자리ToolStripMenuItem.Name = "일련번호일괄변경사업연도2자리연번6자리ToolStripMenuItem";
             this.일련번호일괄변경사업연도2자리연번6자리ToolStripMenuItem.Size = new System.Drawing.Size(321, 22);
             this.일련번호일괄변경사업연도2자리연번6자리ToolStripMenuItem.Text = "일련번호 일괄변경(사업연도2자리+연번6자리)";
-            this.일련번호일괄변경사업연도2자리연번6자리ToolStripMenuItem.Click += new System.EventHandler(this.열련번호일괄변경사업연도2자리연번6자리ToolStripMenuItem_Click);
+            this.일련번호일괄변경사업연도2자리연번6자리ToolStripMenuItem.Click += new System.EventHandler(this.일련번호일괄변경사업연도2자리연번6자리ToolStripMenuItem_Click);
             // 
             // 날짜증가ToolStripMenuItem
             // 
@@ -550,7 +550,7 @@ namespace pelviria
             // pLastUpdate
             // 
             this.pLastUpdate.BackColor = System.Drawing.Color.FromArgb(239, 239, 239);
-            this.pLastUpdate.Controls.Add(this.txtLastUpadte);
+            this.pLastUpdate.Controls.Add(this.txtLastUpdate);
             this.pLastUpdate.Location = new System.Drawing.Point(226, 0);
             this.pLastUpdate.Margin = new System.Windows.Forms.Padding(5, 0, 0, 0);
             this.pLastUpdate.Name = "pLastUpdate";
@@ -561,19 +561,19 @@ namespace pelviria
             this.pLastUpdate.Tag = "1";
             this.pLastUpdate.Visible = false;
             // 
-            // txtLastUpadte
+            // txtLastUpdate
             // 
-            this.txtLastUpadte.BackColor = System.Drawing.Color.Transparent;
-            this.txtLastUpadte.ContextMenuStrip = this.popupOption;
-            this.txtLastUpadte.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.txtLastUpadte.Font = new System.Drawing.Font("맑은 고딕", 9F);
-            this.txtLastUpadte.ForeColor = System.Drawing.Color.FromArgb(51, 51, 51);
-            this.txtLastUpadte.Location = new System.Drawing.Point(3, 3);
-            this.txtLastUpadte.Name = "txtLastUpadte";
-            this.txtLastUpadte.Size = new System.Drawing.Size(174, 22);
-            this.txtLastUpadte.TabIndex = 3;
-            this.txtLastUpadte.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.txtLastUpadte.DoubleClick += new System.EventHandler(this.txtLastUpadte_DoubleClick);
+            this.txtLastUpdate.BackColor = System.Drawing.Color.Transparent;
+            this.txtLastUpdate.ContextMenuStrip = this.popupOption;
+            this.txtLastUpdate.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.txtLastUpdate.Font = new System.Drawing.Font("맑은 고딕", 9F);
+            this.txtLastUpdate.ForeColor = System.Drawing.Color.FromArgb(51, 51, 51);
+            this.txtLastUpdate.Location = new System.Drawing.Point(3, 3);
+            this.txtLastUpdate.Name = "txtLastUpdate";
+            this.txtLastUpdate.Size = new System.Drawing.Size(174, 22);
+            this.txtLastUpdate.TabIndex = 3;
+            this.txtLastUpdate.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.txtLastUpdate.DoubleClick += new System.EventHandler(this.txtLastUpdate_DoubleClick);
             // 
             // popupOption
             // 
@@ -991,7 +991,7 @@ namespace pelviria
             // pColList
             // 
             this.pColList.BackColor = System.Drawing.Color.Gainsboro;
-            this.pColList.Controls.Add(this.guna2Button2);
+            this.pColList.Controls.Add(this.btnColListSelect);
             this.pColList.Controls.Add(this.lColList);
             this.pColList.Location = new System.Drawing.Point(420, 193);
             this.pColList.Name = "pColList";
@@ -999,20 +999,20 @@ namespace pelviria
             this.pColList.TabIndex = 13;
             this.pColList.Visible = false;
             // 
-            // guna2Button2
+            // btnColListSelect
             // 
-            this.guna2Button2.BackColor = System.Drawing.Color.Gainsboro;
-            this.guna2Button2.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.guna2Button2.Font = new System.Drawing.Font("Segoe UI", 9F);
-            this.guna2Button2.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
-            this.guna2Button2.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.guna2Button2.Location = new System.Drawing.Point(126, 3);
-            this.guna2Button2.Name = "guna2Button2";
-            this.guna2Button2.NormalColor = System.Drawing.Color.Gainsboro;
-            this.guna2Button2.Size = new System.Drawing.Size(94, 34);
-            this.guna2Button2.TabIndex = 13;
-            this.guna2Button2.Text = "선택";
-            this.guna2Button2.UseVisualStyleBackColor = false;
+            this.btnColListSelect.BackColor = System.Drawing.Color.Gainsboro;
+            this.btnColListSelect.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnColListSelect.Font = new System.Drawing.Font("Segoe UI", 9F);
+            this.btnColListSelect.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
+            this.btnColListSelect.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnColListSelect.Location = new System.Drawing.Point(126, 3);
+            this.btnColListSelect.Name = "btnColListSelect";
+            this.btnColListSelect.NormalColor = System.Drawing.Color.Gainsboro;
+            this.btnColListSelect.Size = new System.Drawing.Size(94, 34);
+            this.btnColListSelect.TabIndex = 13;
+            this.btnColListSelect.Text = "선택";
+            this.btnColListSelect.UseVisualStyleBackColor = false;
             // 
             // lColList
             // 
@@ -1644,7 +1644,7 @@ namespace pelviria
         private System.Windows.Forms.ToolStripMenuItem 필드이전ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 필드다음ToolStripMenuItem;
         private System.Windows.Forms.Panel pColList;
-        public Menporul.Windows.Controls.MenNormalButton guna2Button2;
+        public Menporul.Windows.Controls.MenNormalButton btnColListSelect;
         private System.Windows.Forms.ListBox lColList;
         private System.Windows.Forms.ToolStripMenuItem 필드처음menu;
         private System.Windows.Forms.Panel pFilterHBClass;
@@ -1723,7 +1723,7 @@ namespace pelviria
         private pelviria.cube.CubePanel doubleBufferedPanel27;
         public System.Windows.Forms.Label label13;
         private pelviria.cube.CubePanel pLastUpdate;
-        public System.Windows.Forms.Label txtLastUpadte;
+        public System.Windows.Forms.Label txtLastUpdate;
         private pelviria.cube.CubePanel pFrameTop;
         private System.Windows.Forms.ToolStripMenuItem menu표시형식_날짜;
         private System.Windows.Forms.ToolStripMenuItem 표시형식기본ToolStripMenuItem;

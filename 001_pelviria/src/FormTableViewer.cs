@@ -321,9 +321,7 @@ namespace pelviria
 
             try
             {
-                string frameTitle = Text;
-                string frameSQL = awhere;
-                Type framet = Type.GetType(frameSQL);
+                Type framet = Type.GetType(awhere);
                 object aoform = Activator.CreateInstance(framet);
                 if (aoform != null)
                 {
@@ -724,7 +722,7 @@ namespace pelviria
 								if (dk.text.EndsWith("(DB)"))
 								{
 									pLastUpdate.Visible = true;
-									txtLastUpadte.Text = "변경 일자 : 2020-12-09";
+									txtLastUpdate.Text = "변경 일자 : 2020-12-09";
 								}
 							}
 						}
@@ -754,10 +752,10 @@ namespace pelviria
 						for (int j = 0; j < gv.RowCount; j++)
 						{
 							string s = gv.GetRowCellValue(j, gv.Columns[i]).ToString();
-							double dt = 0;
-							if (double.TryParse(s, out dt))
+							double num = 0;
+							if (double.TryParse(s, out num))
 							{
-								lRowSub[i] += dt;
+								lRowSub[i] += num;
                                 lRowSubCnt[i]++;
 							}
 						}
@@ -820,8 +818,8 @@ namespace pelviria
         {
             try
             {
-                List<string> liststoo = new List<string>();
-                List<string> liststoo2 = new List<string>();
+                List<string> lBlocked = new List<string>();
+                List<string> lFreeIdx = new List<string>();
                 List<string> lidx = new List<string>();
                 foreach (int i in gv.GetSelectedRows())
                 {
@@ -843,31 +841,31 @@ namespace pelviria
                     foreach (string idt in lidx)
                     {
                         string vv = db.sqlToText("select " + colss + " from " + table + " where idx = " + idt);
-                        string sqltoo = "select count(*) from " + tabled + " where " + cold + " = ";
+                        string sqlCount = "select count(*) from " + tabled + " where " + cold + " = ";
                         if (db.getFieldIsString(tabled, cold))
                         {
-                            sqltoo = sqltoo + "'" + vv + "' ";
+                            sqlCount = sqlCount + "'" + vv + "' ";
                         }
                         else
                         {
-                            sqltoo = sqltoo + vv;
+                            sqlCount = sqlCount + vv;
                         }
-                        if (db.sqlToInt(sqltoo) > 0)
+                        if (db.sqlToInt(sqlCount) > 0)
                         {
-                            liststoo.Add("[" + vv + "]");
+                            lBlocked.Add("[" + vv + "]");
                         }
                         else
                         {
-                            liststoo2.Add(idt);
+                            lFreeIdx.Add(idt);
                         }
                     }
                 }
 
-                if (liststoo.Count > 0)
+                if (lBlocked.Count > 0)
                 {
-                    MessageBox.Show("삭제하려는 행의 하위 내용에 데이터가 남아 있어 지울 수 없습니다. 삭제에서 제외합니다.\r\n" + string.Join("\r\n", liststoo));
+                    MessageBox.Show("삭제하려는 행의 하위 내용에 데이터가 남아 있어 지울 수 없습니다. 삭제에서 제외합니다.\r\n" + string.Join("\r\n", lBlocked));
                     // a row is deleted only when no link found child rows for it (each link lists it once)
-                    lidx = lidx.Where(i => liststoo2.Count(j => j == i) == dt.Rows.Count).ToList();
+                    lidx = lidx.Where(i => lFreeIdx.Count(j => j == i) == dt.Rows.Count).ToList();
                 }
 
                 if (lidx.Count > 0)
@@ -875,7 +873,7 @@ namespace pelviria
                     if (MessageBox.Show("총 " + lidx.Count.ToString() + "개의 항목을 삭제 하시겠습니까?", "확인", MessageBoxButtons.YesNo) == DialogResult.Yes)
                     {
                         string sql = "delete from " + table + " where " + idx + " in (" + string.Join(",", lidx) + ") ";
-                        string newidx = db.sqlExec(sql);
+                        db.sqlExec(sql);
                         reload("");
                         MessageBox.Show("삭제하였습니다.");
                     }
@@ -1040,8 +1038,7 @@ namespace pelviria
                     }
                 }
 
-                string title = Text;
-                string xlsfile = Application.StartupPath + "\\temp\\" + title + "_" + table + "_" + DateTime.Now.ToString("yyMMdd_HHmmss") + ".xlsx";
+                string xlsfile = Application.StartupPath + "\\temp\\" + Text + "_" + table + "_" + DateTime.Now.ToString("yyMMdd_HHmmss") + ".xlsx";
                 DataTableList2XlsXml(dt, xlsfile, dict);
 
                 if (lastidx != "")
@@ -1170,14 +1167,12 @@ namespace pelviria
 
 		public bool isRowSub()
         {
-            bool isResult = false;
-            return isResult;
+            return false;
         }
 
         public bool ColIsLinkKey(string col)
         {
-            string key = table + "." + col;
-            return dicColInfo.ContainsKey(key);
+            return dicColInfo.ContainsKey(table + "." + col);
         }
 
         public bool ColIsAutoKey(string col)
@@ -1346,7 +1341,6 @@ namespace pelviria
 
                                 if( caption == "사업자등록번호"||caption =="사업자번호" )
                                 {
-                                    long tnumt = 0;
                                     string vall = cellval.Replace("-","").Replace("_","").Replace(" ","");
                                     if (vall.Length == 10)
                                     {
@@ -1515,8 +1509,8 @@ namespace pelviria
                     int cntdupe = 0;
                     foreach( var t in dictChk )
                     {
-                        var dtt = db.checkDupe(xlsname, t.Value);
-                        if (dtt == "true")
+                        var dupe = db.checkDupe(xlsname, t.Value);
+                        if (dupe == "true")
                         {
                             cntdupe++;
 						    l2.Add(t.Key);
@@ -1524,7 +1518,7 @@ namespace pelviria
 						}
                         else
                         {
-                            if (dtt == "")
+                            if (dupe == "")
                             {
 
                             }
@@ -1532,7 +1526,7 @@ namespace pelviria
                             {
 								cntdupe++;
 
-								lResult.Add("[에러] 필수 입력 필드가 비어있습니다. \r\n"+  dtt);
+								lResult.Add("[에러] 필수 입력 필드가 비어있습니다. \r\n"+  dupe);
 								l2.Add(t.Key);
 								lprint.Add("[필수누락] 행번호 = " + t.Value["#ROW#"]);
 							}
@@ -1593,8 +1587,7 @@ namespace pelviria
                     pgbExcel.Maximum = dt.Rows.Count;
                 }));
 
-                string range = "1:2";
-                ws.Range(range).Style.Fill.BackgroundColor = XLColor.Silver;
+                ws.Range("1:2").Style.Fill.BackgroundColor = XLColor.Silver;
 
                 Dictionary<string, DataRow> dicSetting = db.getTableSetting(table);
                 if (sqlspecial != "")
@@ -1770,7 +1763,7 @@ namespace pelviria
             }
         }
         
-        private void 숨기기ToolStripMenuItem_Click(object sender, EventArgs e)
+        private void 표시OFFToolStripMenuItem_Click(object sender, EventArgs e)
         {
             makeTableSetting();
             try
@@ -1867,8 +1860,7 @@ namespace pelviria
                 DataTable dtxx = db.sqlToDT(sqlx);
                 foreach (DataRow drxx in dtxx.Rows)
                 {
-                    var data = drxx["번호"].ToString() + "=" + drxx["항목"].ToString();
-                    p1.Add(data);
+                    p1.Add(drxx["번호"].ToString() + "=" + drxx["항목"].ToString());
                 }
             }
             catch (Exception k)
@@ -2323,8 +2315,6 @@ namespace pelviria
 				try
 				{
 					string table = "_emp_list";
-					string key = "성명";
-					string field = "성명";
 
 
 					FormTableViewer f2 = new FormTableViewer();
@@ -2362,7 +2352,6 @@ namespace pelviria
 						edtManager.Text = string.Join(",", l2);
 
                         string sqlx = "";
-                        string table2 = table;
                         if( db.sqlToInt("select count(*) from _menu where _key = '"+ MenuKey + "' ") == 0)
                         {
                             sqlx = "insert into _menu (담당자, _key) values ('" + edtManager.Text + "', '"+ MenuKey + "')";
@@ -2409,7 +2398,7 @@ namespace pelviria
 		{
 		}
 
-		private void 열련번호일괄변경사업연도2자리연번6자리ToolStripMenuItem_Click(object sender, EventArgs e)
+		private void 일련번호일괄변경사업연도2자리연번6자리ToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			if (MessageBox.Show("일련번호를 일괄로 변경하시겠습니까?", "확인", MessageBoxButtons.YesNo) == DialogResult.Yes)
 			{
@@ -2641,8 +2630,7 @@ namespace pelviria
 					pgbExcel.Maximum = dt.Rows.Count;
 				}));
 
-				string range = "1:2";
-				ws.Range(range).Style.Fill.BackgroundColor = XLColor.Silver;
+				ws.Range("1:2").Style.Fill.BackgroundColor = XLColor.Silver;
 
 				for (int i = 0; i < dt.Rows.Count; i++)
 				{
@@ -2654,7 +2642,6 @@ namespace pelviria
 					int ic = 1;
 					for (int j = 0; j < dt.Columns.Count; j++)
 					{
-						string colx = dt.Columns[j].ColumnName.ToUpper();
 						{
 							if (i == 0)
 							{
@@ -2698,7 +2685,7 @@ namespace pelviria
 			}
 		}
 
-		private void txtLastUpadte_DoubleClick(object sender, EventArgs e)
+		private void txtLastUpdate_DoubleClick(object sender, EventArgs e)
 		{
         }
 
