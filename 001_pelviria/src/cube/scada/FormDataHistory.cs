@@ -195,7 +195,7 @@ namespace pelviria.cube.scada
                    
                 }
 
-                DMDB dkdb = new DMDB("");
+                DMDB db = new DMDB("");
 
                 // This first query returns each timestamp once across all checked tags. Its row
                 // count sizes every per-tag array and the value grid, and its rows fill the Time
@@ -208,7 +208,7 @@ namespace pelviria.cube.scada
                 sql += " and datatime < '" + dtpTo.Value.ToString("yyyy-MM-dd " + dtpTimeTo.Value.ToString("HH:mm:ss")) + "' ";
                 sql += " group by datatime order by datatime";
 
-                dtTime = dkdb.sqlToDT(sql);
+                dtTime = db.sqlToDT(sql);
 
                 int ctTime = dtTime.Rows.Count;
                 foreach (DataRow r in dtTime.Rows) lTime.Add(cs.strTodt(r["datatime"].ToString()));
@@ -233,7 +233,7 @@ namespace pelviria.cube.scada
                 sql += " and datatime < '" + dtpTo.Value.ToString("yyyy-MM-dd " + dtpTimeTo.Value.ToString("HH:mm:ss")) + "' ";
 
                 sql += " order by eq, tag, datatime";
-                this.dt = dkdb.sqlToDT(sql);
+                this.dt = db.sqlToDT(sql);
                 
 
                 foreach (string t in lCheck)
@@ -266,9 +266,7 @@ namespace pelviria.cube.scada
                 {
                     tc++;
                     string tag = dr["tag"].ToString();
-                    string dts = dr["datatime"].ToString();
-
-                    DateTime dt = cs.strTodt(dts);
+                    DateTime time = cs.strTodt(dr["datatime"].ToString());
 
                     double val = cs.strToDouble(dr["value"].ToString());
 
@@ -286,7 +284,7 @@ namespace pelviria.cube.scada
                         index++;
                     }
 
-                    dicData[tag][lTime.BinarySearch(dt)] = val;
+                    dicData[tag][lTime.BinarySearch(time)] = val;
 
                     if (val < dmin) dmin = val;
                     if (val > dmax) dmax = val;

@@ -69,11 +69,9 @@ namespace pelviria.cube.scada
                 // Cells look rows up by column header text, so these keys must match the tag text
                 // passed to tagAdd.
                 fgrp.dicTagList = dicTagList;
-                foreach (KeyValuePair<string, System.Data.DataRow> dr in dicTagList)
+                foreach (KeyValuePair<string, System.Data.DataRow> kv in dicTagList)
                 {
-                    string tag = dr.Value["tag"].ToString();
-
-                    fgrp.tagAdd(tag);
+                    fgrp.tagAdd(kv.Value["tag"].ToString());
                 }
                 fgrp.remake();
             }

@@ -34,7 +34,7 @@ namespace pelviria.cube.scada.ZALRIVIA
             this.taggrpUtilityT_LEVEL = new FrameTagGroupRealtime();
             this.taggrpUtilityT_Value = new FrameTagGroupRealtime();
             this.taggrpUtilityT_Pump = new FrameTagGroupRealtime();
-            this.taggrpUtility_VaccumPump = new FrameTagGroupRealtime();
+            this.taggrpUtility_VacuumPump = new FrameTagGroupRealtime();
             this.taggrpUtility_scrubber = new FrameTagGroupRealtime();
             this.taggrpUtility_CoolantPump = new FrameTagGroupRealtime();
             this.taggrpUtility_CoolantTemp = new FrameTagGroupRealtime();
@@ -53,7 +53,7 @@ namespace pelviria.cube.scada.ZALRIVIA
             this.cubePanel1.Controls.Add(this.taggrpUtility_CoolantTemp);
             this.cubePanel1.Controls.Add(this.taggrpUtility_CoolantPump);
             this.cubePanel1.Controls.Add(this.taggrpUtility_scrubber);
-            this.cubePanel1.Controls.Add(this.taggrpUtility_VaccumPump);
+            this.cubePanel1.Controls.Add(this.taggrpUtility_VacuumPump);
             this.cubePanel1.Controls.Add(this.taggrpUtilityT_Pump);
             this.cubePanel1.Controls.Add(this.taggrpUtilityT_Value);
             this.cubePanel1.Controls.Add(this.taggrpUtilityT_LEVEL);
@@ -252,16 +252,16 @@ namespace pelviria.cube.scada.ZALRIVIA
             this.taggrpUtilityT_Pump.TabIndex = 24;
             this.taggrpUtilityT_Pump.Title = "-";
             // 
-            // taggrpUtility_VaccumPump
+            // taggrpUtility_VacuumPump
             // 
-            this.taggrpUtility_VaccumPump.BackColor = System.Drawing.Color.Black;
-            this.taggrpUtility_VaccumPump.Font = new System.Drawing.Font("맑은 고딕", 9F);
-            this.taggrpUtility_VaccumPump.Location = new System.Drawing.Point(1632, 361);
-            this.taggrpUtility_VaccumPump.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
-            this.taggrpUtility_VaccumPump.Name = "taggrpUtility_VaccumPump";
-            this.taggrpUtility_VaccumPump.Size = new System.Drawing.Size(253, 84);
-            this.taggrpUtility_VaccumPump.TabIndex = 25;
-            this.taggrpUtility_VaccumPump.Title = "-";
+            this.taggrpUtility_VacuumPump.BackColor = System.Drawing.Color.Black;
+            this.taggrpUtility_VacuumPump.Font = new System.Drawing.Font("맑은 고딕", 9F);
+            this.taggrpUtility_VacuumPump.Location = new System.Drawing.Point(1632, 361);
+            this.taggrpUtility_VacuumPump.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.taggrpUtility_VacuumPump.Name = "taggrpUtility_VacuumPump";
+            this.taggrpUtility_VacuumPump.Size = new System.Drawing.Size(253, 84);
+            this.taggrpUtility_VacuumPump.TabIndex = 25;
+            this.taggrpUtility_VacuumPump.Title = "-";
             // 
             // taggrpUtility_scrubber
             // 
@@ -365,7 +365,7 @@ namespace pelviria.cube.scada.ZALRIVIA
         private FrameTagGroupRealtime taggrpUtility_CoolantTemp;
         private FrameTagGroupRealtime taggrpUtility_CoolantPump;
         private FrameTagGroupRealtime taggrpUtility_scrubber;
-        private FrameTagGroupRealtime taggrpUtility_VaccumPump;
+        private FrameTagGroupRealtime taggrpUtility_VacuumPump;
         private FrameTagGroupRealtime taggrpUtilityT_Pump;
         private FrameTagGroupRealtime taggrpUtilityT_Value;
         private FrameTagGroupRealtime taggrpUtilityT_LEVEL;

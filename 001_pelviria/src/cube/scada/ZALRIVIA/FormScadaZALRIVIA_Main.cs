@@ -280,11 +280,11 @@ namespace pelviria.cube.scada.ZALRIVIA
             taggrpUtilityT_Pump.tagAdd("P-284");
             taggrpUtilityT_Pump.makeGrid();
 
-            taggrpUtility_VaccumPump.Title = "Utility VaccumPump";
-            taggrpUtility_VaccumPump.tagAdd("VP-261");
-            taggrpUtility_VaccumPump.tagAdd("VP-262");
-            taggrpUtility_VaccumPump.tagAdd("PI-621");
-            taggrpUtility_VaccumPump.makeGrid();
+            taggrpUtility_VacuumPump.Title = "Utility VaccumPump";
+            taggrpUtility_VacuumPump.tagAdd("VP-261");
+            taggrpUtility_VacuumPump.tagAdd("VP-262");
+            taggrpUtility_VacuumPump.tagAdd("PI-621");
+            taggrpUtility_VacuumPump.makeGrid();
 
             taggrpUtility_scrubber.Title = "Utility scrubber";
             taggrpUtility_scrubber.tagAdd("FA-255");

@@ -196,7 +196,7 @@ namespace pelviria.cube.scada.ZALRIVIA
             this.taggrpR202SV.Size = new System.Drawing.Size(770, 60);
             this.taggrpR202SV.TabIndex = 7;
             this.taggrpR202SV.Title = "-";
-            this.taggrpR202SV.Load += new System.EventHandler(this.taggrpR201SV_Load);
+            this.taggrpR202SV.Load += new System.EventHandler(this.taggrpR202SV_Load);
             // 
             // WI02_PV
             // 
@@ -216,7 +216,7 @@ namespace pelviria.cube.scada.ZALRIVIA
             this.taggrpR202PV.Size = new System.Drawing.Size(770, 60);
             this.taggrpR202PV.TabIndex = 6;
             this.taggrpR202PV.Title = "-";
-            this.taggrpR202PV.Load += new System.EventHandler(this.taggrpR201PV_Load);
+            this.taggrpR202PV.Load += new System.EventHandler(this.taggrpR202PV_Load);
             // 
             // V201
             // 

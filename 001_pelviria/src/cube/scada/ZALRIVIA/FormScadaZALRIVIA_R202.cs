@@ -180,10 +180,10 @@ namespace pelviria.cube.scada.ZALRIVIA
         }
 
         /// <summary>
-        /// The designer subscribes this to taggrpR202PV.Load, despite the R201 name, so removing it
+        /// The designer subscribes this to taggrpR202PV.Load, so removing it
         /// also means removing that subscription.
         /// </summary>
-        private void taggrpR201PV_Load(object sender, EventArgs e)
+        private void taggrpR202PV_Load(object sender, EventArgs e)
         {
 
         }
@@ -192,7 +192,7 @@ namespace pelviria.cube.scada.ZALRIVIA
         /// The designer subscribes this to taggrpR202SV.Load, so removing it also means removing
         /// that subscription.
         /// </summary>
-        private void taggrpR201SV_Load(object sender, EventArgs e)
+        private void taggrpR202SV_Load(object sender, EventArgs e)
         {
 
         }

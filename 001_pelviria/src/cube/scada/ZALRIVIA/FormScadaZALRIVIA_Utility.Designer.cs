@@ -43,7 +43,7 @@ namespace pelviria.cube.scada.ZALRIVIA
             this.TI521_PV = new pelviria.cube.CubePanel();
             this.taggrpUtility_scrubber = new pelviria.cube.scada.FrameTagGroupRealtime();
             this.FQ281_PV = new pelviria.cube.CubePanel();
-            this.taggrpUtility_VaccumPump = new pelviria.cube.scada.FrameTagGroupRealtime();
+            this.taggrpUtility_VacuumPump = new pelviria.cube.scada.FrameTagGroupRealtime();
             this.taggrpUtilityT_Pump = new pelviria.cube.scada.FrameTagGroupRealtime();
             this.V282 = new pelviria.cube.CubePanel();
             this.taggrpUtilityT_Value = new pelviria.cube.scada.FrameTagGroupRealtime();
@@ -76,7 +76,7 @@ namespace pelviria.cube.scada.ZALRIVIA
             this.pEq.Controls.Add(this.TI521_PV);
             this.pEq.Controls.Add(this.taggrpUtility_scrubber);
             this.pEq.Controls.Add(this.FQ281_PV);
-            this.pEq.Controls.Add(this.taggrpUtility_VaccumPump);
+            this.pEq.Controls.Add(this.taggrpUtility_VacuumPump);
             this.pEq.Controls.Add(this.taggrpUtilityT_Pump);
             this.pEq.Controls.Add(this.V282);
             this.pEq.Controls.Add(this.taggrpUtilityT_Value);
@@ -172,7 +172,7 @@ namespace pelviria.cube.scada.ZALRIVIA
             this.taggrpUtility_CoolantTemp.Size = new System.Drawing.Size(501, 60);
             this.taggrpUtility_CoolantTemp.TabIndex = 18;
             this.taggrpUtility_CoolantTemp.Title = "-";
-            this.taggrpUtility_CoolantTemp.Load += new System.EventHandler(this.frameTagGroupRealtime2_Load);
+            this.taggrpUtility_CoolantTemp.Load += new System.EventHandler(this.taggrpUtility_CoolantTemp_Load);
             // 
             // V283
             // 
@@ -221,16 +221,16 @@ namespace pelviria.cube.scada.ZALRIVIA
             this.FQ281_PV.Style = "V109";
             this.FQ281_PV.TabIndex = 63;
             // 
-            // taggrpUtility_VaccumPump
+            // taggrpUtility_VacuumPump
             // 
-            this.taggrpUtility_VaccumPump.BackColor = System.Drawing.Color.Black;
-            this.taggrpUtility_VaccumPump.Font = new System.Drawing.Font("맑은 고딕", 9F);
-            this.taggrpUtility_VaccumPump.Location = new System.Drawing.Point(12, 465);
-            this.taggrpUtility_VaccumPump.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
-            this.taggrpUtility_VaccumPump.Name = "taggrpUtility_VaccumPump";
-            this.taggrpUtility_VaccumPump.Size = new System.Drawing.Size(501, 60);
-            this.taggrpUtility_VaccumPump.TabIndex = 15;
-            this.taggrpUtility_VaccumPump.Title = "-";
+            this.taggrpUtility_VacuumPump.BackColor = System.Drawing.Color.Black;
+            this.taggrpUtility_VacuumPump.Font = new System.Drawing.Font("맑은 고딕", 9F);
+            this.taggrpUtility_VacuumPump.Location = new System.Drawing.Point(12, 465);
+            this.taggrpUtility_VacuumPump.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.taggrpUtility_VacuumPump.Name = "taggrpUtility_VacuumPump";
+            this.taggrpUtility_VacuumPump.Size = new System.Drawing.Size(501, 60);
+            this.taggrpUtility_VacuumPump.TabIndex = 15;
+            this.taggrpUtility_VacuumPump.Title = "-";
             // 
             // taggrpUtilityT_Pump
             // 
@@ -272,7 +272,7 @@ namespace pelviria.cube.scada.ZALRIVIA
             this.taggrpUtilityT_LEVEL.Size = new System.Drawing.Size(501, 60);
             this.taggrpUtilityT_LEVEL.TabIndex = 12;
             this.taggrpUtilityT_LEVEL.Title = "-";
-            this.taggrpUtilityT_LEVEL.Load += new System.EventHandler(this.taggrpR202PV_Load);
+            this.taggrpUtilityT_LEVEL.Load += new System.EventHandler(this.taggrpUtilityT_LEVEL_Load);
             // 
             // FQ282_PV
             // 

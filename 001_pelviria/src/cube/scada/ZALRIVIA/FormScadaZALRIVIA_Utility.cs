@@ -14,7 +14,7 @@ namespace pelviria.cube.scada.ZALRIVIA
         private FrameTagGroupRealtime taggrpUtility_CoolantTemp;
         private FrameTagGroupRealtime taggrpUtility_CoolantPump;
         private FrameTagGroupRealtime taggrpUtility_scrubber;
-        private FrameTagGroupRealtime taggrpUtility_VaccumPump;
+        private FrameTagGroupRealtime taggrpUtility_VacuumPump;
         private FrameTagGroupRealtime taggrpUtilityT_Pump;
         private FrameTagGroupRealtime taggrpUtilityT_Value;
         private FrameTagGroupRealtime taggrpUtilityT_LEVEL;
@@ -78,11 +78,11 @@ namespace pelviria.cube.scada.ZALRIVIA
             taggrpUtilityT_Pump.tagAdd("P-284");
             taggrpUtilityT_Pump.makeGrid();
 
-            taggrpUtility_VaccumPump.Title = "Utility VaccumPump";
-            taggrpUtility_VaccumPump.tagAdd("VP-261");
-            taggrpUtility_VaccumPump.tagAdd("VP-262");
-            taggrpUtility_VaccumPump.tagAdd("PI-621");
-            taggrpUtility_VaccumPump.makeGrid();
+            taggrpUtility_VacuumPump.Title = "Utility VaccumPump";
+            taggrpUtility_VacuumPump.tagAdd("VP-261");
+            taggrpUtility_VacuumPump.tagAdd("VP-262");
+            taggrpUtility_VacuumPump.tagAdd("PI-621");
+            taggrpUtility_VacuumPump.makeGrid();
 
             taggrpUtility_scrubber.Title = "Utility scrubber";
             taggrpUtility_scrubber.tagAdd("FA-255");
@@ -134,7 +134,7 @@ namespace pelviria.cube.scada.ZALRIVIA
         /// The designer file subscribes this to taggrpUtilityT_LEVEL.Load, so removing the method
         /// means removing that subscription too.
         /// </summary>
-        private void taggrpR202PV_Load(object sender, EventArgs e)
+        private void taggrpUtilityT_LEVEL_Load(object sender, EventArgs e)
         {
           
         }
@@ -142,7 +142,7 @@ namespace pelviria.cube.scada.ZALRIVIA
         /// <summary>
         /// The designer file subscribes this to taggrpUtility_CoolantTemp.Load.
         /// </summary>
-        private void frameTagGroupRealtime2_Load(object sender, EventArgs e)
+        private void taggrpUtility_CoolantTemp_Load(object sender, EventArgs e)
         {
 
         }

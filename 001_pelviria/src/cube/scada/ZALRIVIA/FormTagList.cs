@@ -142,8 +142,7 @@ namespace pelviria.cube.scada.ZALRIVIA
                         }
                         else if (obj is CheckBox)
                         {
-                            CheckBox cb = (CheckBox)obj;
-                            cb.BackColor = Color.Lime;
+                            obj.BackColor = Color.Lime;
                         }
                     }
 

@@ -73,9 +73,8 @@ namespace pelviria.cube.scada.IOServer.LGXGTPLC
                 DMDB db = new DMDB("");
                 List<string> qry_list = new List<string>();
 
-                DateTime now = DateTime.Now;
                 // Every row of one cycle shares this timestamp.
-                string nows = now.ToString("yyyy-MM-dd HH:mm:ss");
+                string nows = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
 
                 // PLC --> Tag List
                 foreach (DataRow dr in dtTagList.Rows)
@@ -131,8 +130,7 @@ namespace pelviria.cube.scada.IOServer.LGXGTPLC
                 }
 
                 // One batch per cycle sends all statements in a single sqlExec call.
-                string qrys = String.Join(";", qry_list);
-                db.sqlExec(qrys);
+                db.sqlExec(String.Join(";", qry_list));
 
                 // update display
                 this.Invoke(new Action(() =>
@@ -152,11 +150,9 @@ namespace pelviria.cube.scada.IOServer.LGXGTPLC
             {
                 DMDB db = new DMDB("");
 
-                string qry = "select * from tag_list";
                 // Called once before the loop, so the set of tags read stays fixed while the loop
-                // runs. If this load fails, dtTagList stays null and every cycle throws and is
-                // only logged.
-                dtTagList = db.sqlToDT(qry);
+                // runs. If this load fails, dtTagList is empty and no tag is read.
+                dtTagList = db.sqlToDT("select * from tag_list");
 
                 // update display
                 this.Invoke(new Action(() =>

@@ -24,8 +24,8 @@ namespace pelviria.cube.scada.IOServer.LGXGTPLC
         public FormPLCXBM()
         {
             InitializeComponent();
-            host = cs.LocalParamGet("plc_host", "127.0.0.1", false);
-            port = cs.strToInt(cs.LocalParamGet("plc_port", "2004", false));
+            host = cs.LocalParamGet("plc_host", host, false);
+            port = cs.strToInt(cs.LocalParamGet("plc_port", port.ToString(), false));
             txtAddress.Text = host + ":" + port;
         }
 
