@@ -121,7 +121,7 @@ namespace pelviria.cube
 
             // The toggle runs before ItemSelected is raised, so handlers see the new expanded
             // state.
-            if (SelectedItem.IsExpaned) { SelectedItem.Collapse(); } else { SelectedItem.Expand(); }
+            if (SelectedItem.IsExpanded) { SelectedItem.Collapse(); } else { SelectedItem.Expand(); }
 
             if (ItemSelected != null) { ItemSelected(SelectedItem, e); }
         }

@@ -69,7 +69,7 @@ namespace pelviria.cube
         public int Depth = 0;
         public Dictionary<string, CubeTreeListItem> AllDics = null;
         public Dictionary<string, CubeTreeListItem> Items = new Dictionary<string, CubeTreeListItem>();
-        public bool IsExpaned = false;
+        public bool IsExpanded = false;
 
         private string FText = "";
 
@@ -98,7 +98,7 @@ namespace pelviria.cube
             {
                 FItemHeight = value;
                 this.Height = ItemHeight;
-                if (IsExpaned)
+                if (IsExpanded)
                 {
                     foreach (CubeTreeListItem node in Items.Values)
                     {
@@ -186,7 +186,7 @@ namespace pelviria.cube
         /// </summary>
         public void Collapse(Dictionary<string, CubeTreeListItem> dic = null)
         {
-            IsExpaned = false;
+            IsExpanded = false;
             if (dic == null)
             {
                 dic = Items;
@@ -215,7 +215,7 @@ namespace pelviria.cube
         /// </summary>
         public void Expand(Dictionary<string, CubeTreeListItem> dic = null)
         {
-            IsExpaned = true;
+            IsExpanded = true;
             if (dic == null)
             {
                 dic = Items;

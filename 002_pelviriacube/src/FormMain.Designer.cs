@@ -183,7 +183,7 @@ namespace pelviria.cube
             this.pLogo.Size = new System.Drawing.Size(120, 40);
             this.pLogo.Style = "";
             this.pLogo.TabIndex = 1;
-            this.pLogo.DoubleClick += new System.EventHandler(this.cubePanel2_DoubleClick);
+            this.pLogo.DoubleClick += new System.EventHandler(this.pLogo_DoubleClick);
             // 
             // FormMain
             // 

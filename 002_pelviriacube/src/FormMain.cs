@@ -187,14 +187,9 @@ namespace pelviria.cube
                 this.Hide();
                 try
                 {
-                    Form form = null;
-                    String fName = startClassName;
-                    Type type = Type.GetType(fName);
-                    object obj = Activator.CreateInstance(type);
-                    form = (Form)obj;
+                    Form form = (Form)Activator.CreateInstance(Type.GetType(startClassName));
 
-                    Type type1 = form.GetType();
-                    var method = type1.GetMethod("reload");
+                    var method = form.GetType().GetMethod("reload");
                     if (method != null)
                     {
                         method.Invoke(form, null);
@@ -224,14 +219,9 @@ namespace pelviria.cube
             {
                 try
                 {
-                    Form form = null;
-                    String fName = startMenuName;
-                    Type type = Type.GetType(fName);
-                    object obj = Activator.CreateInstance(type);
-                    form = (Form)obj;
+                    Form form = (Form)Activator.CreateInstance(Type.GetType(startMenuName));
 
-                    Type type1 = form.GetType();
-                    var method = type1.GetMethod("reload");
+                    var method = form.GetType().GetMethod("reload");
                     if (method != null)
                     {
                         method.Invoke(form, null);
@@ -279,7 +269,7 @@ namespace pelviria.cube
             }
         }
 
-        private void cubePanel2_DoubleClick(object sender, EventArgs e)
+        private void pLogo_DoubleClick(object sender, EventArgs e)
         {
             menuInit();
         }
@@ -305,14 +295,12 @@ namespace pelviria.cube
                     formType = "pelviria.FormTableViewer";
                 }
 
-                Type type = null;
-                type = Type.GetType(formType);
+                Type type = Type.GetType(formType);
 
 
                 if (!dicForm.TryGetValue(menu, out form))
                 {
-                    object obj = Activator.CreateInstance(type);
-                    form = (Form)obj;
+                    form = (Form)Activator.CreateInstance(type);
                     if (form != null)
                     {
                         form.Icon = Icon;

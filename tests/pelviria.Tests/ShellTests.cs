@@ -179,7 +179,7 @@ namespace pelviria.Tests
                 XClick(captions[0]);
                 var drop = T.All(f).OfType<CubeTreeList>().Single(t => t.Visible);
                 XClick(drop.Items[0].pContent);
-                Assert.True(drop.Items[0].IsExpaned);   // toggled once, not back again
+                Assert.True(drop.Items[0].IsExpanded);   // toggled once, not back again
             }
             finally { f.Hide(); }
         }

@@ -78,9 +78,7 @@ namespace pelviria.cube.cube
         }
         public string v(int r, int c)
         {
-            string rs = "";
-            rs = ws.Cell(r, c).Value.ToString();
-            return rs;
+            return ws.Cell(r, c).Value.ToString();
         }
 
         /// <summary>
@@ -103,9 +101,7 @@ namespace pelviria.cube.cube
         }
         public double vd(int r, string col)
         {
-            double rs = 0;
-            rs = ws.Cell(r, dicColToColNo[col]).GetValue<double>();
-            return rs;
+            return ws.Cell(r, dicColToColNo[col]).GetValue<double>();
         }
 
 
@@ -132,16 +128,14 @@ namespace pelviria.cube.cube
                 get {
                     // +2 skips the heading row and turns the 0-based Row into a 1-based sheet row,
                     // so Row 0 reads sheet row 2.
-                    string rs = Xls.v(Row+2,index);
-                    return rs;
+                    return Xls.v(Row+2,index);
                 }
                 set { }
             }
             public string this[string col]
             {
                 get {
-                    string rs = Xls.v(Row+2, col);
-                    return rs;
+                    return Xls.v(Row+2, col);
                 }
                 set { }
             }
