@@ -53,7 +53,7 @@ namespace pelviria.Tests
             var f = new FormNorrodexDataList();
             f.Show();
             C<TextBox>(f, "edtName").Text = "Bruno";
-            Press(f, "btmEmpReload");
+            Press(f, "btnEmpReload");
             Assert.Equal(2, C<DataGridView>(f, "gvEmpDataList").RowCount);
             // ID, name, birth date, S/N, meal, pre/post (blank for ketone), value (ketone / 104.1), targets (blank for ketone)
             Assert.Equal(new[] { "P002", "Bruno Costa", "75-11-02", "NX2", "Lunch", "", "2.0", "" },
@@ -78,7 +78,7 @@ namespace pelviria.Tests
             var f = new FormNorrodexStatistics();
             f.Show();
             C<DateTimePicker>(f, "dtpFrom").Value = DateTime.Today.AddDays(-7);
-            Press(f, "btmEmpReload");
+            Press(f, "btnEmpReload");
             // grid row 0 holds the sub-headings; day 1: 2 patients, 3 tests, 1 within (130 = max), 1 out, 1 ketone
             Assert.Equal(new[] { Day, "2", "3", "1", "1", "1" }, Enumerable.Range(1, 6).Select(c => Cell(f, 1, c)));
             Assert.Equal(new[] { Day2, "1", "1", "1", "0", "0" }, Enumerable.Range(1, 6).Select(c => Cell(f, 2, c)));
@@ -113,7 +113,7 @@ namespace pelviria.Tests
             Assert.Equal("Maria Souza|99 0000|m1|관리자", db.sqlToText("select name || '|' || phonenum || '|' || password || '|' || permission from user_info where userid = 'maria'"));
 
             C<TextBox>(f, "edtName").Text = "Souza";
-            Press(f, "btmEmpReload");
+            Press(f, "btnEmpReload");
             Assert.Equal(1, gv.RowCount);
             gv.Rows[0].Selected = true;
             T.WithDialogs(() => Press(f, "btnEmpDataDelete"), d => d.BeginInvoke(new Action(() => T.Click(d, "Yes"))));
@@ -189,7 +189,7 @@ namespace pelviria.Tests
                 msgs.Add(Msg(d));
                 T.Click(d, "Yes");
             }));
-            T.WithDialogs(() => Press(f, "btnEmpInfoSave"), answer);
+            T.WithDialogs(() => Press(f, "btnRestore"), answer);
             Assert.Equal(file, cs.LocalParamGet("restorefile", "", false));
             Assert.Contains("após o re-início", msgs[0]);
             T.WithDialogs(() => Press(f, "rjButton2"), answer);

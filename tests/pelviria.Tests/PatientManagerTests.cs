@@ -76,15 +76,15 @@ namespace pelviria.Tests
             Assert.Equal("130", Txt(f, "Pre_meal_max"));
             Assert.Equal(1, Get<TabControl>(f, "tabControl1").SelectedIndex);
 
-            Assert.Contains("Inserir um Nome.", Answer(f, "btnEmpDataGlocoseSave", "OK").Single());
+            Assert.Contains("Inserir um Nome.", Answer(f, "btnEmpDataGlucoseSave", "OK").Single());
             Set(f, "UserName", "Maria");
-            Assert.Contains("Inserir data de nascimento.", Answer(f, "btnEmpDataGlocoseSave", "OK").Single());
+            Assert.Contains("Inserir data de nascimento.", Answer(f, "btnEmpDataGlucoseSave", "OK").Single());
 
             typeof(Control).GetMethod("OnMouseDown", Any).Invoke(Get<Control>(f, "edtBirthNew"), new object[] { new MouseEventArgs(MouseButtons.Left, 1, 2, 2, 0) });
             Get<DateTimePicker>(f, "dtpBirth").Value = DateTime.Today.AddYears(-30).AddDays(1);
             Assert.Equal("29", Txt(f, "Age"));
             Get<ComboBox>(f, "comboGender").SelectedItem = "F";
-            Press(f, "btnEmpDataGlocoseSave");
+            Press(f, "btnEmpDataGlucoseSave");
 
             DataRow p = Row("select * from 인원_목록 where 아이디 = '" + id + "'");
             Assert.Equal("Maria|29|F|0", p["성명"] + "|" + p["나이"] + "|" + p["성별"] + "|" + p["삭제예약"]);
@@ -101,18 +101,18 @@ namespace pelviria.Tests
             var gv = Get<DataGridView>(f, "gvEmpList");
             Func<string> names = () => string.Join(",", Enumerable.Range(0, gv.RowCount).Select(r => gv.Rows[r].Cells[2].Value));
             Set(f, "edtID", "202401");
-            Press(f, "btmEmpReload");
+            Press(f, "btnEmpReload");
             Assert.Equal("Carla,Ana", names());
             Set(f, "edtID", "");
             Set(f, "edtName", "an");
-            Press(f, "btmEmpReload");
+            Press(f, "btnEmpReload");
             Assert.Equal("Ana", names());
             Set(f, "edtName", "");
             Check(f, "chkOrderName");
-            Press(f, "btmEmpReload");
+            Press(f, "btnEmpReload");
             Assert.Equal("Ana,Bruno,Carla", names());
             Check(f, "chkOrderBirth");
-            Press(f, "btmEmpReload");
+            Press(f, "btnEmpReload");
             Assert.Equal("Bruno,Carla,Ana", names());
             Assert.Equal("1995-01-01", gv.Rows[2].Cells[3].Value);
 
@@ -126,7 +126,7 @@ namespace pelviria.Tests
         public void Deleting_a_patient_asks_first_and_then_removes_the_patient_and_its_ranges()
         {
             var f = Open(Ana, AnaRange);
-            Press(f, "btmEmpReload");
+            Press(f, "btnEmpReload");
             ClickRow(f, "gvEmpList", 0);
             Assert.Contains("Deseja apagar 202401-0002?", Answer(f, "btnEmpInfoDelete", "No").Single());
             Assert.Equal(1, Count("select count(*) from 인원_목록"));
@@ -139,21 +139,21 @@ namespace pelviria.Tests
         public void Target_range_windows_narrow_their_neighbour_save_new_date_reset_to_default_and_delete()
         {
             var f = Open(Ana, AnaRange);
-            Press(f, "btmEmpReload");
+            Press(f, "btnEmpReload");
             ClickRow(f, "gvEmpList", 0);
             Tab(f, 1);
             Get<ComboBox>(f, "Break_Pre_max").SelectedItem = "7:30";
             Assert.Equal("7:30|7:30", string.Join(",", Get<ComboBox>(f, "Break_Post_min").Items.Cast<object>()) + "|" + Txt(f, "Break_Post_min"));
             Set(f, "Pre_meal_max", "125");
             Set(f, "Post_meal_min", "");    // a target left empty is stored empty, the others still saved
-            Press(f, "btnEmpDataGlocoseSave");
+            Press(f, "btnEmpDataGlucoseSave");
             DataRow r = Row("select * from target_range where 날짜 = '2024-01-01'");
             Assert.Equal("7:30|7:30|125|", r["Break_Pre_max"] + "|" + r["Break_Post_min"] + "|" + r["Pre_meal_max"] + "|" + r["Post_meal_min"]);
 
             // a new range for the day the picker shows, not today
             Press(f, "btnGlucoseNew");
-            Get<DateTimePicker>(f, "dtpGlocose").Value = new DateTime(2024, 2, 1);
-            Press(f, "btnEmpDataGlocoseSave");
+            Get<DateTimePicker>(f, "dtpGlucose").Value = new DateTime(2024, 2, 1);
+            Press(f, "btnEmpDataGlucoseSave");
             string picked = "select * from target_range where 날짜 = '2024-02-01'";
             Assert.Equal("7:30|125", Row(picked)["Break_Pre_max"] + "|" + Row(picked)["Pre_meal_max"]);
             Assert.Equal(2, Count("select count(*) from target_range"));
@@ -171,7 +171,7 @@ namespace pelviria.Tests
         public void Manual_readings_are_numbered_per_day_saved_with_english_keys_coloured_and_deleted()
         {
             var f = Open(Ana, AnaRange);
-            Press(f, "btmEmpReload");
+            Press(f, "btnEmpReload");
             ClickRow(f, "gvEmpList", 0);
             Press(f, "btnEmpDataNew");
             Assert.Equal("1", Txt(f, "edtDataEntry"));
@@ -211,7 +211,7 @@ namespace pelviria.Tests
         {
             var f = Open(Ana, AnaRange);
             Assert.Contains("Por favor, selecionar um ID do Paciente", Answer(f, "btnReport", "OK").Single());
-            Press(f, "btmEmpReload");
+            Press(f, "btnEmpReload");
             ClickRow(f, "gvEmpList", 0);
             var opened = new List<string>();
             foreach (string b in new[] { "btnDownloadToEmp", "btnDownload", "btnMeter", "btnReport", "btnDataList", "btnStatistical", "btnBackup" })
@@ -240,7 +240,7 @@ namespace pelviria.Tests
         {
             var f = Open(Ana, AnaRange, "insert into diary_list (아이디, No, DataTime, Value) values "
                 + "('202401-0002', 1, '2024-03-02 06:30:00', 99), ('202401-0002', 2, '2024-03-02 08:00:00', 99), ('202401-0002', 3, '2024-03-02 13:00:00', 99), ('202401-0002', 4, '2024-03-02 23:00:00', 99)");
-            Press(f, "btmEmpReload");
+            Press(f, "btnEmpReload");
             ClickRow(f, "gvEmpList", 0);
             // Rows newest first: 23:00 night, 13:00 after lunch, 08:00 after breakfast, 06:30 before breakfast.
             var got = Enumerable.Range(0, 4).Select(r => { ClickRow(f, "gvEmpDataList", r); return Txt(f, "edtDataTargetMin") + "~" + Txt(f, "edtDataTargetMax"); });
@@ -253,7 +253,7 @@ namespace pelviria.Tests
             // Only the after-lunch window can hold the time Novo takes (now): the windows before it are empty.
             var f = Open(Ana, AnaRange, "update target_range set Break_Pre_min = '23:59', Break_Pre_max = '0:00', Break_Post_min = '23:59', Break_Post_max = '0:00', "
                 + "Lunch_Pre_min = '23:59', Lunch_Pre_max = '0:00', Lunch_Post_min = '0:00', Lunch_Post_max = '23:59'");
-            Press(f, "btmEmpReload");
+            Press(f, "btnEmpReload");
             ClickRow(f, "gvEmpList", 0);
             Press(f, "btnEmpDataNew");
             Assert.True(Get<RadioButton>(f, "chkMealLunch").Checked && Get<RadioButton>(f, "chkMealPost").Checked);
@@ -267,7 +267,7 @@ namespace pelviria.Tests
         {
             var f = Open(Ana, AnaRange, "insert into diary_list (아이디, No, DataTime, Value, `Pre/Post`, target_min, target_max) values ('202401-0002', 1, '2024-03-02 07:00:00', 180.2, 'Pre', 70, 130)",
                 "insert into diary_list (아이디, No, DataTime, Value, kind) values ('202401-0002', 2, '2024-03-01 07:00:00', 208.2, 'Ketone')");
-            Press(f, "btmEmpReload");
+            Press(f, "btnEmpReload");
             ClickRow(f, "gvEmpList", 0);
             Assert.Equal("180|2.0", Cell(f, 0, "Value") + "|" + Cell(f, 1, "Value"));
             Assert.Same(Get<Bitmap>(f, "imgKetone"), Get<DataGridView>(f, "gvEmpDataList").Rows[1].Cells[9].Value);

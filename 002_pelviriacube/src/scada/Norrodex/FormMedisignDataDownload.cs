@@ -93,7 +93,7 @@ namespace pelviria.cube.scada.Norrodex
         private DataGridViewTextBoxColumn Column11;
         private DataGridViewCheckBoxColumn Column1;
         private DataGridViewImageColumn Column2;
-        public DataRow drEmpGlocose = null;
+        public DataRow drEmpGlucose = null;
 
         /// <summary>
         /// -1 marks a limit as not loaded. reloadGlucoseDefault fills these from target_range.
@@ -305,24 +305,24 @@ namespace pelviria.cube.scada.Norrodex
         /// </summary>
         public string getPrePostFinal(string meal, string pp, string flags)
         {
-            string getKind = getKetoneCSFromFlags(flags);
-            if (getKind == "Ketone")
+            string kind = getKetoneCSFromFlags(flags);
+            if (kind == "Ketone")
                 return "";
 
-            string getPrePost = getPostPreFromFlags(flags);
+            string flagPrePost = getPostPreFromFlags(flags);
 
-            if (getPrePost != "")
+            if (flagPrePost != "")
             {
                 if (meal == "Night")
                 {
-                    if (getPrePost != "" )
+                    if (flagPrePost != "" )
                     {
-                        pp = getPrePost;
+                        pp = flagPrePost;
                     }
                 }
                 else
                 {
-                    pp = getPrePost;
+                    pp = flagPrePost;
                 }
             }
             return pp;
@@ -360,7 +360,7 @@ namespace pelviria.cube.scada.Norrodex
 
                     bool isMealPrePost = mediClass.getMealPrePostByTimeString(aRow, out meal, out prepost, out min, out max, apreOrpost);
 
-                    string getKind = getKetoneCSFromFlags(flags);
+                    string kind = getKetoneCSFromFlags(flags);
                     // aRow[1] is read as yyMMddHHmm with seconds fixed at 00. For example,
                     // "2403151230" becomes "2024-03-15 12:30:00". A stamp shorter than 10
                     // characters throws here; the exception is logged and the cell stays blank.
@@ -387,7 +387,7 @@ namespace pelviria.cube.scada.Norrodex
                         else if (colIndex == 6)
                         {
                             double dbl = cs.strToDouble(aRow[2]);
-                            if (getKind == "Ketone")
+                            if (kind == "Ketone")
                             {
                                 // Ketone raw values are scaled and shown with one decimal. For
                                 // example, 156 / 104.1 = 1.4985, rounded to 1.5, shown as "1.5".
@@ -573,8 +573,7 @@ namespace pelviria.cube.scada.Norrodex
                         sql +=" and No = @no ";
                         sql +=" and DataTime = '"+ dt.ToString("yyyy-MM-dd HH:mm:ss") + "' ";
 
-                        int getCount = dbCommon.sqlToInt(sql, param);
-                        if (getCount > 0)
+                        if (dbCommon.sqlToInt(sql, param) > 0)
                         {
                             continue;
 
@@ -847,7 +846,7 @@ namespace pelviria.cube.scada.Norrodex
                         flags = aRow[3];
                     }
 
-                    string getKind = getKetoneCSFromFlags(flags);
+                    string kind = getKetoneCSFromFlags(flags);
 
                     string apreOrpost = getPostPreFromFlags(flags);
 
@@ -877,8 +876,8 @@ namespace pelviria.cube.scada.Norrodex
 
                         if (headername == "Value")
                         {
-                            double dblValue = cs.strToDouble(aRow[2].ToString());
-                            if (getKind == "Ketone")
+                            double dblValue = cs.strToDouble(aRow[2]);
+                            if (kind == "Ketone")
                             {
                                 e.CellStyle.BackColor = Color.White;
                                 e.CellStyle.ForeColor = Color.Black;
@@ -960,12 +959,8 @@ namespace pelviria.cube.scada.Norrodex
                 ss = newSeries(cht, "Glicose");
                 ss.XValueType = ChartValueType.DateTime;
 
-                double tempMinValue = dGD_HH_min;
-                double tempMaxValue = dGD_HH_max;
-                double blackMaxValue = -1;
-                double blackMinValue = -1;
-                blackMaxValue = aprepost == "Post" ? dGD_Postmeal_min : dGD_Premeal_min;
-                blackMinValue = aprepost == "Post" ? dGD_Postmeal_max : dGD_Premeal_max;
+                double bandMinValue = aprepost == "Post" ? dGD_Postmeal_min : dGD_Premeal_min;
+                double bandMaxValue = aprepost == "Post" ? dGD_Postmeal_max : dGD_Premeal_max;
                 ss.Points.Clear();
                 // dtEmpDataList is null until the first download. The resulting exception is
                 // logged by the outer catch, and the chart stays empty.
@@ -1030,8 +1025,8 @@ namespace pelviria.cube.scada.Norrodex
                     // post-meal). Pixel Y grows downward, so the higher value gives the
                     // smaller Y and becomes the top edge. Example: max at 40px and min at 120px
                     // gives Y = 40 and Height = 80.
-                    rectMinMax.Y = (float)(cht.ChartAreas[0].AxisY.ValueToPixelPosition(blackMinValue));
-                    rectMinMax.Height = (float)(cht.ChartAreas[0].AxisY.ValueToPixelPosition(blackMaxValue) - cht.ChartAreas[0].AxisY.ValueToPixelPosition(blackMinValue));
+                    rectMinMax.Y = (float)(cht.ChartAreas[0].AxisY.ValueToPixelPosition(bandMaxValue));
+                    rectMinMax.Height = (float)(cht.ChartAreas[0].AxisY.ValueToPixelPosition(bandMinValue) - cht.ChartAreas[0].AxisY.ValueToPixelPosition(bandMaxValue));
 
                 }
                 catch (Exception ex)
@@ -1100,8 +1095,8 @@ namespace pelviria.cube.scada.Norrodex
 
                     // The translucent grey fill (alpha 40) is drawn over the finished chart, so
                     // points stay visible under the band.
-                    using (Brush bush = new SolidBrush(Color.FromArgb(40, 31, 31, 31)))
-                        e.Graphics.FillRectangle(bush, rMinMaxPiePreMeal);
+                    using (Brush brush = new SolidBrush(Color.FromArgb(40, 31, 31, 31)))
+                        e.Graphics.FillRectangle(brush, rMinMaxPiePreMeal);
                 }
             }
             catch (Exception ex)
@@ -1119,8 +1114,8 @@ namespace pelviria.cube.scada.Norrodex
                 if (this.isDrawChart)
                 {
 
-                    using (Brush bush = new SolidBrush(Color.FromArgb(40, 31, 31, 31)))
-                        e.Graphics.FillRectangle(bush, rMinMaxPiePostMeal);
+                    using (Brush brush = new SolidBrush(Color.FromArgb(40, 31, 31, 31)))
+                        e.Graphics.FillRectangle(brush, rMinMaxPiePostMeal);
                 }
             }
             catch (Exception ex)

@@ -11,7 +11,7 @@ namespace pelviria.cube.scada.Norrodex
         private CubePanel cubePanel2;
         private Panel panel22;
         private CustomControls.RJControls.RJButton rjButton1;
-        private CustomControls.RJControls.RJButton btnEmpInfoSave;
+        private CustomControls.RJControls.RJButton btnRestore;
         private CubePanel cubePanel3;
         private Label label1;
         private CustomControls.RJControls.RJButton rjButton2;
@@ -38,7 +38,7 @@ namespace pelviria.cube.scada.Norrodex
             this.rjButton2 = new CustomControls.RJControls.RJButton();
             this.edtRestoreFile = new System.Windows.Forms.TextBox();
             this.label1 = new System.Windows.Forms.Label();
-            this.btnEmpInfoSave = new CustomControls.RJControls.RJButton();
+            this.btnRestore = new CustomControls.RJControls.RJButton();
             this.rjButton1 = new CustomControls.RJControls.RJButton();
             this.openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
             this.cubePanel1.SuspendLayout();
@@ -79,7 +79,7 @@ namespace pelviria.cube.scada.Norrodex
             // 
             this.panel22.BackColor = System.Drawing.Color.White;
             this.panel22.Controls.Add(this.cubePanel3);
-            this.panel22.Controls.Add(this.btnEmpInfoSave);
+            this.panel22.Controls.Add(this.btnRestore);
             this.panel22.Controls.Add(this.rjButton1);
             this.panel22.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panel22.Location = new System.Drawing.Point(5, 5);
@@ -143,29 +143,29 @@ namespace pelviria.cube.scada.Norrodex
             this.label1.TabIndex = 0;
             this.label1.Text = "Salvar ajuste";
             // 
-            // btnEmpInfoSave
+            // btnRestore
             // 
-            this.btnEmpInfoSave.BackColor = System.Drawing.SystemColors.Control;
-            this.btnEmpInfoSave.BackgroundColor = System.Drawing.SystemColors.Control;
-            this.btnEmpInfoSave.BorderColor = System.Drawing.Color.Silver;
-            this.btnEmpInfoSave.BorderRadius = 10;
-            this.btnEmpInfoSave.BorderSize = 1;
-            this.btnEmpInfoSave.FlatAppearance.BorderSize = 0;
-            this.btnEmpInfoSave.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.btnEmpInfoSave.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            this.btnEmpInfoSave.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
-            this.btnEmpInfoSave.Image = ((System.Drawing.Image)(resources.GetObject("btnEmpInfoSave.Image")));
-            this.btnEmpInfoSave.ImageAlign = System.Drawing.ContentAlignment.TopCenter;
-            this.btnEmpInfoSave.Location = new System.Drawing.Point(0, 2);
-            this.btnEmpInfoSave.Margin = new System.Windows.Forms.Padding(0, 0, 0, 3);
-            this.btnEmpInfoSave.Name = "btnEmpInfoSave";
-            this.btnEmpInfoSave.Size = new System.Drawing.Size(105, 90);
-            this.btnEmpInfoSave.TabIndex = 24;
-            this.btnEmpInfoSave.Text = "Restaurar informação agora";
-            this.btnEmpInfoSave.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
-            this.btnEmpInfoSave.TextColor = System.Drawing.Color.FromArgb(64, 64, 64);
-            this.btnEmpInfoSave.UseVisualStyleBackColor = false;
-            this.btnEmpInfoSave.Click += new System.EventHandler(this.btnEmpInfoSave_Click);
+            this.btnRestore.BackColor = System.Drawing.SystemColors.Control;
+            this.btnRestore.BackgroundColor = System.Drawing.SystemColors.Control;
+            this.btnRestore.BorderColor = System.Drawing.Color.Silver;
+            this.btnRestore.BorderRadius = 10;
+            this.btnRestore.BorderSize = 1;
+            this.btnRestore.FlatAppearance.BorderSize = 0;
+            this.btnRestore.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnRestore.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+            this.btnRestore.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
+            this.btnRestore.Image = ((System.Drawing.Image)(resources.GetObject("btnRestore.Image")));
+            this.btnRestore.ImageAlign = System.Drawing.ContentAlignment.TopCenter;
+            this.btnRestore.Location = new System.Drawing.Point(0, 2);
+            this.btnRestore.Margin = new System.Windows.Forms.Padding(0, 0, 0, 3);
+            this.btnRestore.Name = "btnRestore";
+            this.btnRestore.Size = new System.Drawing.Size(105, 90);
+            this.btnRestore.TabIndex = 24;
+            this.btnRestore.Text = "Restaurar informação agora";
+            this.btnRestore.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
+            this.btnRestore.TextColor = System.Drawing.Color.FromArgb(64, 64, 64);
+            this.btnRestore.UseVisualStyleBackColor = false;
+            this.btnRestore.Click += new System.EventHandler(this.btnRestore_Click);
             // 
             // rjButton1
             // 

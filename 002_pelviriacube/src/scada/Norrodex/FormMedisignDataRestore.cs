@@ -7,7 +7,7 @@ namespace pelviria.cube.scada.Norrodex
 {
     public partial class FormMedisignDataRestore : Form
     {
-        public System.Data.DataRow drEmpGlocose = null;
+        public System.Data.DataRow drEmpGlucose = null;
         public bool bb = false, ch = true;
 
         public FormMedisignDataRestore()
@@ -25,7 +25,7 @@ namespace pelviria.cube.scada.Norrodex
             Close();
         }
 
-        private void btnEmpInfoSave_Click(object sender, EventArgs e)
+        private void btnRestore_Click(object sender, EventArgs e)
         {
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
                 try

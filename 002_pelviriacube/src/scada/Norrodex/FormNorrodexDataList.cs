@@ -31,7 +31,7 @@ namespace pelviria.cube.scada.Norrodex
             InitializeComponent();
         }
 
-        private void btmEmpReload_Click(object sender, EventArgs e)
+        private void btnEmpReload_Click(object sender, EventArgs e)
         {
             reload();
         }
@@ -456,8 +456,8 @@ namespace pelviria.cube.scada.Norrodex
             // With no row the result is "0". Otherwise the vv argument is replaced in both
             // branches below.
             if (drEmpData == null) return "0";
-            string rrr = drEmpData["Value"].ToString();
-            if (vv != "") rrr = vv;
+            string val = drEmpData["Value"].ToString();
+            if (vv != "") val = vv;
             double divi = 1;
             double rVal = cs.strToDouble(drEmpData["Value"].ToString());
             if (drEmpData["Kind"].ToString() == "Ketone")
@@ -466,13 +466,13 @@ namespace pelviria.cube.scada.Norrodex
                 // 208.2 becomes "2.0". Other readings are rounded to whole numbers, for example
                 // 123.6 becomes "124".
                 divi = 104.1;
-                rrr = (rVal / divi).ToString("0.0");
+                val = (rVal / divi).ToString("0.0");
             }else
             {
                 divi = 1;
-                rrr = rVal.ToString("0");
+                val = rVal.ToString("0");
             }
-            return rrr;
+            return val;
         }
         #region 미사용
         private void gvEmpDataList_CellContentClick(object sender, DataGridViewCellEventArgs e)

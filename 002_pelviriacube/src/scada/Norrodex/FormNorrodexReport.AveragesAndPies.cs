@@ -312,9 +312,9 @@ namespace pelviria.cube.scada.Norrodex
 
                 // These are shares of lValueTotal. The division is done in double, so a zero total
                 // gives NaN or infinity instead of throwing.
-                double sumAbNor = ((double)lValueAboveTotal.Count / (double)lValueTotal.Count) * 100.0;
-                double sumNor = ((double)lValueNormalTotal.Count / (double)lValueTotal.Count) * 100.0;
-                double sumNorBe = ((double)lValueBelowTotal.Count / (double)lValueTotal.Count) * 100.0;
+                double sumAbNor = ((double)lValueAboveTotal.Count / lValueTotal.Count) * 100.0;
+                double sumNor = ((double)lValueNormalTotal.Count / lValueTotal.Count) * 100.0;
+                double sumNorBe = ((double)lValueBelowTotal.Count / lValueTotal.Count) * 100.0;
 
                 txtPieMax.Text = "Acima do Alvo " + lValueAboveTotal.Count;
                 txtPieNormal.Text = "Dentro do Alvo " + lValueNormalTotal.Count;
@@ -380,13 +380,13 @@ namespace pelviria.cube.scada.Norrodex
                 // Each share is this meal time's count over lValueTotal. Because the pie is sized
                 // by these percentages, the slices show their relative sizes even when they do not
                 // add up to 100.
-                double BreakfastPre = ((double)dicValue["BreakfastPre"].Count / (double)lValueTotal.Count) * 100.0;
-                double BreakfastPost = ((double)dicValue["BreakfastPost"].Count / (double)lValueTotal.Count) * 100.0;
-                double LunchPre = ((double)dicValue["LunchPre"].Count / (double)lValueTotal.Count) * 100.0;
-                double LunchPost = ((double)dicValue["LunchPost"].Count / (double)lValueTotal.Count) * 100.0;
-                double DinnerPre = ((double)dicValue["DinnerPre"].Count / (double)lValueTotal.Count) * 100.0;
-                double DinnerPost = ((double)dicValue["DinnerPost"].Count / (double)lValueTotal.Count) * 100.0;
-                double NightValue = ((double)dicValue["NightValue"].Count / (double)lValueTotal.Count) * 100.0;
+                double BreakfastPre = ((double)dicValue["BreakfastPre"].Count / lValueTotal.Count) * 100.0;
+                double BreakfastPost = ((double)dicValue["BreakfastPost"].Count / lValueTotal.Count) * 100.0;
+                double LunchPre = ((double)dicValue["LunchPre"].Count / lValueTotal.Count) * 100.0;
+                double LunchPost = ((double)dicValue["LunchPost"].Count / lValueTotal.Count) * 100.0;
+                double DinnerPre = ((double)dicValue["DinnerPre"].Count / lValueTotal.Count) * 100.0;
+                double DinnerPost = ((double)dicValue["DinnerPost"].Count / lValueTotal.Count) * 100.0;
+                double NightValue = ((double)dicValue["NightValue"].Count / lValueTotal.Count) * 100.0;
 
                 txtBreakfastPre.Text = "Café da Manhã Pré Refeição " + dicValue["BreakfastPre"].Count;
                 txtBreakfastPost.Text = "Café da Manhã Pós Refeição " + dicValue["BreakfastPost"].Count;

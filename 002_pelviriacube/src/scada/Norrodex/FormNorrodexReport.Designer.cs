@@ -856,7 +856,7 @@ namespace pelviria.cube.scada.Norrodex
         System.Data.DataTable dtStatistics = null;
         bool isDrawChart = false;
         // parallel to comboHistMeal: the stored meal keys, index 0 = all meals
-        string[] filemeallist = { "Total", "Breakfast", "Lunch", "Dinner", "Night" };
+        string[] mealKeys = { "Total", "Breakfast", "Lunch", "Dinner", "Night" };
         System.Windows.Forms.DataVisualization.Charting.Series ssTrend = null;
         System.Windows.Forms.DataVisualization.Charting.Series ssHistPre = null;
         System.Windows.Forms.DataVisualization.Charting.Series ssHistPost = null;

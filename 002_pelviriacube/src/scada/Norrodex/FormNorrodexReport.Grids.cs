@@ -151,7 +151,7 @@ namespace pelviria.cube.scada.Norrodex
                 // the grid stays at zero rows from the reset above.
                 edtSttTotal.Text = lValueTotal.Count.ToString();
                 // Example: 3 in-target values out of 4 gives 75.0.
-                edtSttWith.Text = ((double)lValueNormalTotal.Count / (double)lValueTotal.Count * 100).ToString("0.0");//with target와 above, below의 개수가 다가 항상 보장되는 것은 아니므로!
+                edtSttWith.Text = ((double)lValueNormalTotal.Count / lValueTotal.Count * 100).ToString("0.0");//with target와 above, below의 개수가 다가 항상 보장되는 것은 아니므로!
                 edtSttMax.Text = lValueTotal.Max().ToString("0.0");
                 edtSttMin.Text = lValueTotal.Min().ToString("0.0");
                 edtSttAvg.Text = lValueTotal.Average().ToString("0.0");
@@ -282,7 +282,7 @@ namespace pelviria.cube.scada.Norrodex
                                 double val = dicNormalCnt[strToolTipText];
                                 // Share of this meal's values within target. Example: 2 of 5 gives
                                 // "40.0%".
-                                val = (double)cs.strToDouble(val.ToString()) / cnt * 100;
+                                val = cs.strToDouble(val.ToString()) / cnt * 100;
                                 strVal = val.ToString("0.0") + "%";
                             }
                         }
@@ -380,7 +380,7 @@ namespace pelviria.cube.scada.Norrodex
                         else
                         {
                             double val = dicNormalCnt[strToolTipText];
-                            val = (double)cs.strToDouble(val.ToString()) / cnt * 100;
+                            val = cs.strToDouble(val.ToString()) / cnt * 100;
                             strVal = val.ToString("0.0") + "%";
                         }
                     }

@@ -335,9 +335,9 @@ namespace pelviria.cube.scada.Norrodex
 
     public int getPrePostCntFromRange(int findmealindex, string findprepost, int min, int max)
     {
-      // findmealindex must be a valid index into filemeallist. The entry "Total" matches every
+      // findmealindex must be a valid index into mealKeys. The entry "Total" matches every
       // meal.
-      string findmeal = filemeallist[findmealindex];
+      string findmeal = mealKeys[findmealindex];
       int c = 0;
       foreach (var item in dtEmpDataList.Rows) {
         var r = (DataRow)item;

@@ -28,7 +28,7 @@ namespace pelviria.cube.scada.Norrodex
             this.label11 = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
             this.btnExcel = new CustomControls.RJControls.RJButton();
-            this.btmEmpReload = new CustomControls.RJControls.RJButton();
+            this.btnEmpReload = new CustomControls.RJControls.RJButton();
             this.btnClose = new CustomControls.RJControls.RJButton();
             this.comboMonth = new System.Windows.Forms.ComboBox();
             this.edtYear = new System.Windows.Forms.TextBox();
@@ -144,7 +144,7 @@ namespace pelviria.cube.scada.Norrodex
             this.cubePanel4.Controls.Add(this.label11);
             this.cubePanel4.Controls.Add(this.label1);
             this.cubePanel4.Controls.Add(this.btnExcel);
-            this.cubePanel4.Controls.Add(this.btmEmpReload);
+            this.cubePanel4.Controls.Add(this.btnEmpReload);
             this.cubePanel4.Controls.Add(this.btnClose);
             this.cubePanel4.Controls.Add(this.comboMonth);
             this.cubePanel4.Controls.Add(this.edtYear);
@@ -226,28 +226,28 @@ namespace pelviria.cube.scada.Norrodex
             this.btnExcel.UseVisualStyleBackColor = false;
             this.btnExcel.Click += new System.EventHandler(this.btnExcel_Click);
             // 
-            // btmEmpReload
+            // btnEmpReload
             // 
-            this.btmEmpReload.BackColor = System.Drawing.SystemColors.Control;
-            this.btmEmpReload.BackgroundColor = System.Drawing.SystemColors.Control;
-            this.btmEmpReload.BorderColor = System.Drawing.Color.Silver;
-            this.btmEmpReload.BorderRadius = 10;
-            this.btmEmpReload.BorderSize = 1;
-            this.btmEmpReload.FlatAppearance.BorderSize = 0;
-            this.btmEmpReload.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.btmEmpReload.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.btmEmpReload.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.btmEmpReload.Image = ((System.Drawing.Image)(resources.GetObject("btmEmpReload.Image")));
-            this.btmEmpReload.ImageAlign = System.Drawing.ContentAlignment.TopCenter;
-            this.btmEmpReload.Location = new System.Drawing.Point(231, 4);
-            this.btmEmpReload.Name = "btmEmpReload";
-            this.btmEmpReload.Size = new System.Drawing.Size(105, 72);
-            this.btmEmpReload.TabIndex = 24;
-            this.btmEmpReload.Text = "Procurar";
-            this.btmEmpReload.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
-            this.btmEmpReload.TextColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.btmEmpReload.UseVisualStyleBackColor = false;
-            this.btmEmpReload.Click += new System.EventHandler(this.btmEmpReload_Click);
+            this.btnEmpReload.BackColor = System.Drawing.SystemColors.Control;
+            this.btnEmpReload.BackgroundColor = System.Drawing.SystemColors.Control;
+            this.btnEmpReload.BorderColor = System.Drawing.Color.Silver;
+            this.btnEmpReload.BorderRadius = 10;
+            this.btnEmpReload.BorderSize = 1;
+            this.btnEmpReload.FlatAppearance.BorderSize = 0;
+            this.btnEmpReload.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnEmpReload.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnEmpReload.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.btnEmpReload.Image = ((System.Drawing.Image)(resources.GetObject("btnEmpReload.Image")));
+            this.btnEmpReload.ImageAlign = System.Drawing.ContentAlignment.TopCenter;
+            this.btnEmpReload.Location = new System.Drawing.Point(231, 4);
+            this.btnEmpReload.Name = "btnEmpReload";
+            this.btnEmpReload.Size = new System.Drawing.Size(105, 72);
+            this.btnEmpReload.TabIndex = 24;
+            this.btnEmpReload.Text = "Procurar";
+            this.btnEmpReload.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
+            this.btnEmpReload.TextColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.btnEmpReload.UseVisualStyleBackColor = false;
+            this.btnEmpReload.Click += new System.EventHandler(this.btnEmpReload_Click);
             // 
             // btnClose
             // 
@@ -387,7 +387,7 @@ namespace pelviria.cube.scada.Norrodex
         private System.Windows.Forms.TextBox edtYear;
         private CustomControls.RJControls.RJButton btnClose;
         private CustomControls.RJControls.RJButton btnExcel;
-        private CustomControls.RJControls.RJButton btmEmpReload;
+        private CustomControls.RJControls.RJButton btnEmpReload;
         private System.Windows.Forms.Label label1;
         private CubeDateTimePicker dtpTo;
         private CubeDateTimePicker dtpFrom;

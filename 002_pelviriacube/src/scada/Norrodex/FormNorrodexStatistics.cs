@@ -17,7 +17,7 @@ namespace pelviria.cube.scada.Norrodex
             InitializeComponent();
         }
 
-        private void btmEmpReload_Click(object sender, EventArgs e)
+        private void btnEmpReload_Click(object sender, EventArgs e)
         {
             reload();
         }
@@ -275,19 +275,18 @@ namespace pelviria.cube.scada.Norrodex
         private void gvEmpDataList_CellValueNeeded(object sender, DataGridViewCellValueEventArgs e)
         {
             int nRow = e.RowIndex, nCol = e.ColumnIndex;
-            // This local hides the cs helper inside this method only.
-            String cs = "";
+            String header = "";
             // In virtual mode every cell comes from here; row 0 supplies labels for columns 3 to
             // 6, whose designer headers are blank.
             if (nRow == 0)
             {
 
-                if (nCol == 3) cs = "Total";
-                else if (nCol == 4) cs = "Dentro";
-                else if (nCol == 5) cs = "Alta or Baixa";
-                else if (nCol == 6) cs = "Cetona";
+                if (nCol == 3) header = "Total";
+                else if (nCol == 4) header = "Dentro";
+                else if (nCol == 5) header = "Alta or Baixa";
+                else if (nCol == 6) header = "Cetona";
 
-                e.Value = cs;
+                e.Value = header;
             }
             else
             {

@@ -12,7 +12,7 @@ namespace pelviria.cube.scada.Norrodex
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormNorrodexUserManager));
             this.cubePanel2 = new CubePanel();
             this.flowLayoutPanel1 = new System.Windows.Forms.FlowLayoutPanel();
-            this.bunifuLabel1 = new System.Windows.Forms.Label();
+            this.lblTitle = new System.Windows.Forms.Label();
             this.btnDownloadToEmp = new CustomControls.RJControls.RJButton();
             this.btnSetComPort = new CustomControls.RJControls.RJButton();
             this.btnDownload = new CustomControls.RJControls.RJButton();
@@ -50,7 +50,7 @@ namespace pelviria.cube.scada.Norrodex
             this.edtID = new System.Windows.Forms.TextBox();
             this.label51 = new System.Windows.Forms.Label();
             this.edtName = new System.Windows.Forms.TextBox();
-            this.btmEmpReload = new CustomControls.RJControls.RJButton();
+            this.btnEmpReload = new CustomControls.RJControls.RJButton();
             this.cubePanel8 = new CubePanel();
             this.label13 = new System.Windows.Forms.Label();
             this.chkOrderBirth = new Menporul.Windows.Controls.MenRadioButton();
@@ -64,7 +64,7 @@ namespace pelviria.cube.scada.Norrodex
             this.cubePanel17 = new CubePanel();
             this.btnEmpInfoDelete = new CustomControls.RJControls.RJButton();
             this.cubePanel12 = new CubePanel();
-            this.btnEmpDataGlocoseSave = new System.Windows.Forms.Button();
+            this.btnEmpDataGlucoseSave = new System.Windows.Forms.Button();
             this.cubePanel11 = new CubePanel();
             this.btnNew = new CustomControls.RJControls.RJButton();
             this.panel3 = new System.Windows.Forms.Panel();
@@ -160,7 +160,7 @@ namespace pelviria.cube.scada.Norrodex
             this.panel22 = new System.Windows.Forms.Panel();
             this.panel23 = new System.Windows.Forms.Panel();
             this.label18 = new System.Windows.Forms.Label();
-            this.dtpGlocose = new CubeDateTimePicker();
+            this.dtpGlucose = new CubeDateTimePicker();
             this.btnGlucoseNew = new System.Windows.Forms.Button();
             this.btnGlucoseDefault = new System.Windows.Forms.Button();
             this.panel67 = new System.Windows.Forms.Panel();
@@ -273,7 +273,7 @@ namespace pelviria.cube.scada.Norrodex
             this.cubePanel2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.cubePanel2.Padding = new System.Windows.Forms.Padding(8, 4, 8, 8);
             // flowLayoutPanel1
-            this.flowLayoutPanel1.Controls.Add(this.bunifuLabel1);
+            this.flowLayoutPanel1.Controls.Add(this.lblTitle);
             this.flowLayoutPanel1.Controls.Add(this.btnDownloadToEmp);
             this.flowLayoutPanel1.Controls.Add(this.btnSetComPort);
             this.flowLayoutPanel1.Controls.Add(this.btnDownload);
@@ -289,11 +289,11 @@ namespace pelviria.cube.scada.Norrodex
             this.flowLayoutPanel1.Dock = System.Windows.Forms.DockStyle.Top;
             this.flowLayoutPanel1.Height = 84;
             this.flowLayoutPanel1.Padding = new System.Windows.Forms.Padding(8, 6, 8, 0);
-            // bunifuLabel1
-            this.bunifuLabel1.Size = new System.Drawing.Size(230, 71);
-            this.bunifuLabel1.Font = new System.Drawing.Font("Segoe UI", 14F, System.Drawing.FontStyle.Bold);
-            this.bunifuLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.bunifuLabel1.Text = "Gestão de Pacientes";
+            // lblTitle
+            this.lblTitle.Size = new System.Drawing.Size(230, 71);
+            this.lblTitle.Font = new System.Drawing.Font("Segoe UI", 14F, System.Drawing.FontStyle.Bold);
+            this.lblTitle.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.lblTitle.Text = "Gestão de Pacientes";
             // btnDownloadToEmp
             this.btnDownloadToEmp.Size = new System.Drawing.Size(105, 71);
             this.btnDownloadToEmp.BackgroundColor = System.Drawing.SystemColors.Control;
@@ -497,7 +497,7 @@ namespace pelviria.cube.scada.Norrodex
             this.cubePanel4.Controls.Add(this.edtID);
             this.cubePanel4.Controls.Add(this.label51);
             this.cubePanel4.Controls.Add(this.edtName);
-            this.cubePanel4.Controls.Add(this.btmEmpReload);
+            this.cubePanel4.Controls.Add(this.btnEmpReload);
             this.cubePanel4.Controls.Add(this.cubePanel8);
             this.cubePanel4.Dock = System.Windows.Forms.DockStyle.Top;
             this.cubePanel4.Height = 118;
@@ -515,15 +515,15 @@ namespace pelviria.cube.scada.Norrodex
             // edtName
             this.edtName.Location = new System.Drawing.Point(120, 22);
             this.edtName.Width = 110;
-            // btmEmpReload
-            this.btmEmpReload.Location = new System.Drawing.Point(238, 4);
-            this.btmEmpReload.Size = new System.Drawing.Size(96, 48);
-            this.btmEmpReload.BackgroundColor = System.Drawing.SystemColors.Control;
-            this.btmEmpReload.BorderColor = System.Drawing.Color.Silver;
-            this.btmEmpReload.BorderRadius = 10;
-            this.btmEmpReload.BorderSize = 1;
-            this.btmEmpReload.Text = "Procurar";
-            this.btmEmpReload.Click += new System.EventHandler(this.btnEmpReload_Click);
+            // btnEmpReload
+            this.btnEmpReload.Location = new System.Drawing.Point(238, 4);
+            this.btnEmpReload.Size = new System.Drawing.Size(96, 48);
+            this.btnEmpReload.BackgroundColor = System.Drawing.SystemColors.Control;
+            this.btnEmpReload.BorderColor = System.Drawing.Color.Silver;
+            this.btnEmpReload.BorderRadius = 10;
+            this.btnEmpReload.BorderSize = 1;
+            this.btnEmpReload.Text = "Procurar";
+            this.btnEmpReload.Click += new System.EventHandler(this.btnEmpReload_Click);
             // cubePanel8
             this.cubePanel8.Controls.Add(this.label13);
             this.cubePanel8.Controls.Add(this.chkOrderBirth);
@@ -567,7 +567,7 @@ namespace pelviria.cube.scada.Norrodex
             this.cubePanel10.Controls.Add(this.cubePanel17);
             this.cubePanel10.Controls.Add(this.btnEmpInfoDelete);
             this.cubePanel10.Controls.Add(this.cubePanel12);
-            this.cubePanel10.Controls.Add(this.btnEmpDataGlocoseSave);
+            this.cubePanel10.Controls.Add(this.btnEmpDataGlucoseSave);
             this.cubePanel10.Controls.Add(this.cubePanel11);
             this.cubePanel10.Controls.Add(this.btnNew);
             this.cubePanel10.Dock = System.Windows.Forms.DockStyle.Right;
@@ -594,15 +594,15 @@ namespace pelviria.cube.scada.Norrodex
             this.btnEmpInfoDelete.BorderRadius = 10;
             this.btnEmpInfoDelete.BorderSize = 1;
             this.btnEmpInfoDelete.Text = "Apagar";
-            this.btnEmpInfoDelete.Click += new System.EventHandler(this.rjButton4_Click);
+            this.btnEmpInfoDelete.Click += new System.EventHandler(this.btnEmpInfoDelete_Click);
             // cubePanel12
             this.cubePanel12.Dock = System.Windows.Forms.DockStyle.Top;
             this.cubePanel12.Height = 8;
-            // btnEmpDataGlocoseSave
-            this.btnEmpDataGlocoseSave.Dock = System.Windows.Forms.DockStyle.Top;
-            this.btnEmpDataGlocoseSave.Height = 40;
-            this.btnEmpDataGlocoseSave.Text = "Salvar";
-            this.btnEmpDataGlocoseSave.Click += new System.EventHandler(this.btnEmpDataGlugoseSave_Click);
+            // btnEmpDataGlucoseSave
+            this.btnEmpDataGlucoseSave.Dock = System.Windows.Forms.DockStyle.Top;
+            this.btnEmpDataGlucoseSave.Height = 40;
+            this.btnEmpDataGlucoseSave.Text = "Salvar";
+            this.btnEmpDataGlucoseSave.Click += new System.EventHandler(this.btnEmpDataGlucoseSave_Click);
             // cubePanel11
             this.cubePanel11.Dock = System.Windows.Forms.DockStyle.Top;
             this.cubePanel11.Height = 8;
@@ -1063,7 +1063,7 @@ namespace pelviria.cube.scada.Norrodex
             this.panel22.AutoScroll = true;
             // panel23
             this.panel23.Controls.Add(this.label18);
-            this.panel23.Controls.Add(this.dtpGlocose);
+            this.panel23.Controls.Add(this.dtpGlucose);
             this.panel23.Controls.Add(this.btnGlucoseNew);
             this.panel23.Controls.Add(this.btnGlucoseDefault);
             this.panel23.Controls.Add(this.panel67);
@@ -1077,10 +1077,10 @@ namespace pelviria.cube.scada.Norrodex
             this.label18.Location = new System.Drawing.Point(6, 12);
             this.label18.AutoSize = true;
             this.label18.Text = "Data";
-            // dtpGlocose
-            this.dtpGlocose.Location = new System.Drawing.Point(46, 8);
-            this.dtpGlocose.Width = 105;
-            this.dtpGlocose.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            // dtpGlucose
+            this.dtpGlucose.Location = new System.Drawing.Point(46, 8);
+            this.dtpGlucose.Width = 105;
+            this.dtpGlucose.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             // btnGlucoseNew
             this.btnGlucoseNew.Location = new System.Drawing.Point(158, 6);
             this.btnGlucoseNew.Size = new System.Drawing.Size(85, 28);

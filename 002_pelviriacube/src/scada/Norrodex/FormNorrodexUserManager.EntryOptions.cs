@@ -150,7 +150,7 @@ namespace pelviria.cube.scada.Norrodex
 		{
 			// A new reading is stamped with the local clock at the moment of the click.
 			isGlucoseNew = true;
-			dtpGlocose.Value = DateTime.Now;
+			dtpGlucose.Value = DateTime.Now;
 		}
 		
 		void pMeal_Click(object sender, System.EventArgs e)
@@ -171,16 +171,16 @@ namespace pelviria.cube.scada.Norrodex
 						// Night takes precedence over pre/post; if none of the three is checked,
 						// the old target text stays but is still recalculated below.
 						if( chkMealNight.Checked ) {
-							edtDataTargetMin.Text = drEmpGlocose["NightS_min"].ToString();
-							edtDataTargetMax.Text = drEmpGlocose["NightS_max"].ToString();
+							edtDataTargetMin.Text = drEmpGlucose["NightS_min"].ToString();
+							edtDataTargetMax.Text = drEmpGlucose["NightS_max"].ToString();
 						}
 						else {
 							if (chkMealPre.Checked) {
-								edtDataTargetMin.Text = drEmpGlocose["Pre_meal_min"].ToString();
-								edtDataTargetMax.Text = drEmpGlocose["Pre_meal_max"].ToString();
+								edtDataTargetMin.Text = drEmpGlucose["Pre_meal_min"].ToString();
+								edtDataTargetMax.Text = drEmpGlucose["Pre_meal_max"].ToString();
 							} else if (chkMealPost.Checked) {
-								edtDataTargetMin.Text = drEmpGlocose["Post_meal_min"].ToString();
-								edtDataTargetMax.Text = drEmpGlocose["Post_meal_max"].ToString();
+								edtDataTargetMin.Text = drEmpGlucose["Post_meal_min"].ToString();
+								edtDataTargetMax.Text = drEmpGlucose["Post_meal_max"].ToString();
 							}
 						}
 						edtDataTargetCalc();

@@ -227,7 +227,7 @@ namespace pelviria.cube.scada.Norrodex
         /// Saves the person first and then the target range. It then reloads the person's row from
         /// the database, so the form shows what was stored.
         /// </summary>
-        private void btnEmpDataGlugoseSave_Click(object sender, EventArgs e)
+        private void btnEmpDataGlucoseSave_Click(object sender, EventArgs e)
         {
             if (UserName.Text == "")
             {
@@ -281,7 +281,7 @@ namespace pelviria.cube.scada.Norrodex
                 {
                     q = "select count(*) from target_range ";
                     q += " where 아이디 = " + sqlText(UserID.Text, param) + " ";
-                    q += " and   date(날짜) = '" + dtpGlocose.Value.ToString("yyyy-MM-dd") + "' ";
+                    q += " and   date(날짜) = '" + dtpGlucose.Value.ToString("yyyy-MM-dd") + "' ";
                     // The row is copied from the defaults only when none exists for this user and
                     // date.
                     if (db.sqlToInt(q, param) == 0)
@@ -322,7 +322,7 @@ namespace pelviria.cube.scada.Norrodex
                         q += ") ";
                         q += " select ";
                         q += "   " + sqlText(UserID.Text, param) + " ";
-                        q += " , '" + dtpGlocose.Value.ToString("yyyy-MM-dd") + "' ";
+                        q += " , '" + dtpGlucose.Value.ToString("yyyy-MM-dd") + "' ";
                         q += " , Break_Pre_min ";
                         q += " , Break_Pre_max ";
                         q += " , Break_Post_min ";
@@ -353,7 +353,7 @@ namespace pelviria.cube.scada.Norrodex
                         if (db.sqlExec(q, out sIdx, param))
                         {
                             Dictionary<string, string> lstDic = new Dictionary<string, string>();
-                            lstDic.Add("날짜", dtpGlocose.Value.ToString("yyyy-MM-dd"));
+                            lstDic.Add("날짜", dtpGlucose.Value.ToString("yyyy-MM-dd"));
                             db.updateDic("target_range", lstDic, "idx = " + sIdx);
                         }
                     }
@@ -389,7 +389,7 @@ namespace pelviria.cube.scada.Norrodex
                 q = q + " ,   Glu_Unit = " + sqlText(Glu_Unit.Text, param) + " ";
                 // Updates every row for this user on the selected date.
                 q = q + " where 아이디 = " + sqlText(UserID.Text, param) + " ";
-                q = q + " and   date(날짜) = '" + dtpGlocose.Value.ToString("yyyy-MM-dd") + "' ";
+                q = q + " and   date(날짜) = '" + dtpGlucose.Value.ToString("yyyy-MM-dd") + "' ";
                 db.sqlExec(q, param);
             }
             catch (Exception x)
@@ -406,7 +406,7 @@ namespace pelviria.cube.scada.Norrodex
             {
                 DMDB db = new DMDB("");
                 Dictionary<string, object> param = new Dictionary<string, object>();
-                DateTime dt = cs.strTodt(drEmpGlocose["날짜"].ToString());
+                DateTime dt = cs.strTodt(drEmpGlucose["날짜"].ToString());
 
                 String UID = drEmp["아이디"].ToString();
                 String date_now = dt.ToString("yyyy-MM-dd");
@@ -458,7 +458,7 @@ namespace pelviria.cube.scada.Norrodex
             {
                 DMDB db = new DMDB("");
                 Dictionary<string, object> param = new Dictionary<string, object>();
-                DateTime dt = dtpGlocose.Value;
+                DateTime dt = dtpGlucose.Value;
                 if (UserID.Text == "")
                 {
                     if (cs.doMsgShow("Não user selected. Confirmaration required.", "Confirmar", MessageBoxButtons.OK) == DialogResult.Yes)
@@ -547,8 +547,8 @@ namespace pelviria.cube.scada.Norrodex
                         q = q + " and date(날짜) = '" + dt.ToString("yyyy-MM-dd") + "' ";
 
                         // Reloaded from the database, so the form shows the stored row.
-                        drEmpGlocose = db.sqlToDR(q, param);
-                        reloadEmpGlocose(drEmpGlocose);
+                        drEmpGlucose = db.sqlToDR(q, param);
+                        reloadEmpGlucose(drEmpGlucose);
                     }
                 }
             }
@@ -635,7 +635,7 @@ namespace pelviria.cube.scada.Norrodex
         /// Ensures a target row exists for the user on dtFrom, copying it from the defaults if
         /// needed. dtTo is converted but not used in any query.
         /// </summary>
-        public void doCheckAndMakeGlocose(DateTime dtFrom, DateTime dtTo)
+        public void doCheckAndMakeGlucose(DateTime dtFrom, DateTime dtTo)
         {
             try
             {
@@ -1048,7 +1048,7 @@ namespace pelviria.cube.scada.Norrodex
         {
             try
             {
-                if (drEmpGlocose != null)
+                if (drEmpGlucose != null)
                 {
                     if (drEmpData != null)
                     {
@@ -1056,13 +1056,13 @@ namespace pelviria.cube.scada.Norrodex
                         {
                             if (chkMealNight.Checked)
                             {
-                                edtDataTargetMin.Text = drEmpGlocose["NightS_min"].ToString();
-                                edtDataTargetMax.Text = drEmpGlocose["NightS_max"].ToString();
+                                edtDataTargetMin.Text = drEmpGlucose["NightS_min"].ToString();
+                                edtDataTargetMax.Text = drEmpGlucose["NightS_max"].ToString();
                             }
                             else
                             {
-                                edtDataTargetMin.Text = drEmpGlocose["Post_meal_min"].ToString();
-                                edtDataTargetMax.Text = drEmpGlocose["Post_meal_max"].ToString();
+                                edtDataTargetMin.Text = drEmpGlucose["Post_meal_min"].ToString();
+                                edtDataTargetMax.Text = drEmpGlucose["Post_meal_max"].ToString();
                             }
                             edtDataTargetCalc();
                         }
@@ -1104,7 +1104,7 @@ namespace pelviria.cube.scada.Norrodex
         {
             try
             {
-                if (drEmpGlocose != null)
+                if (drEmpGlucose != null)
                 {
                     if (drEmpData != null)
                     {
@@ -1112,13 +1112,13 @@ namespace pelviria.cube.scada.Norrodex
                         {
                             if (chkMealNight.Checked)
                             {
-                                edtDataTargetMin.Text = drEmpGlocose["NightS_min"].ToString();
-                                edtDataTargetMax.Text = drEmpGlocose["NightS_max"].ToString();
+                                edtDataTargetMin.Text = drEmpGlucose["NightS_min"].ToString();
+                                edtDataTargetMax.Text = drEmpGlucose["NightS_max"].ToString();
                             }
                             else
                             {
-                                edtDataTargetMin.Text = drEmpGlocose["Pre_meal_min"].ToString();
-                                edtDataTargetMax.Text = drEmpGlocose["Pre_meal_max"].ToString();
+                                edtDataTargetMin.Text = drEmpGlucose["Pre_meal_min"].ToString();
+                                edtDataTargetMax.Text = drEmpGlucose["Pre_meal_max"].ToString();
                             }
                             edtDataTargetCalc();
                         }

@@ -266,7 +266,7 @@ namespace pelviria.cube.scada.Norrodex {
             Night_max.Items.Add("5:30");
         }
 
-        private void rjButton4_Click(object sender, EventArgs e) {
+        private void btnEmpInfoDelete_Click(object sender, EventArgs e) {
             // Needs a selected patient row. Exceptions from the delete are logged here so the
             // screen stays open.
             if (drEmp == null) {
@@ -274,7 +274,7 @@ namespace pelviria.cube.scada.Norrodex {
                 return;
             }
             try {
-                doEmpDelet(drEmp);
+                doEmpDelete(drEmp);
             } catch (Exception ex) {
                 cs.logError(ex, "[ERROR   ]");
             }
@@ -285,23 +285,23 @@ namespace pelviria.cube.scada.Norrodex {
         /// patient's target_range rows by the 아이디 value. Each step has its own try; the ranges
         /// are deleted only once the patient row is.
         /// </summary>
-        public void doEmpDelet(DataRow dr) {
+        public void doEmpDelete(DataRow dr) {
             if (dr == null) {
                 doToast("Não é possível registrar o usuário");
                 return;
             }
             string idx = dr["idx"].ToString();
-            string sName = dr["아이디"].ToString();
+            string userId = dr["아이디"].ToString();
             // Nothing is deleted unless the user answers Yes. The name shown is the same 아이디 value
             // used later to match target ranges.
-            if (cs.doMsgShow("Deseja apagar " + sName + "?", "Confirmar", MessageBoxButtons.YesNo) == DialogResult.Yes) {
+            if (cs.doMsgShow("Deseja apagar " + userId + "?", "Confirmar", MessageBoxButtons.YesNo) == DialogResult.Yes) {
                 try {
-                    DMDB sql = new DMDB("");
+                    DMDB db = new DMDB("");
                     // Single quotes are doubled so a value containing a quote stays inside the SQL
                     // literal.
                     string query = "delete FROM 인원_목록 where idx = '" + idx.Replace("'", "''") + "'";
                     string deleted;
-                    if (!sql.sqlExec(query, out deleted)) return;
+                    if (!db.sqlExec(query, out deleted)) return;
                     // The list is reloaded only after the patient row is deleted, before the
                     // target ranges go. A failed first delete skips the reload and the toast.
                     reloadTotal();
@@ -311,11 +311,11 @@ namespace pelviria.cube.scada.Norrodex {
                 }
 
                 try {
-                    DMDB sql = new DMDB("");
+                    DMDB db = new DMDB("");
                     // Target ranges are matched by 아이디 text rather than idx, so another patient
                     // with the same 아이디 would lose their ranges too.
-                    string query = "delete FROM target_range where 아이디 = '" + sName.Replace("'", "''") + "'";
-                    sql.sqlExec(query);
+                    string query = "delete FROM target_range where 아이디 = '" + userId.Replace("'", "''") + "'";
+                    db.sqlExec(query);
                 } catch (Exception ex) {
                     cs.logError(ex, "[ERROR   ]");
                 }
@@ -380,147 +380,147 @@ namespace pelviria.cube.scada.Norrodex {
         /// and Night_max to Break_Pre_min and back.
         /// </summary>
         private void combo_SelectedValueChanged(object sender, EventArgs e) {
-            // Returns before touching ch, so while isTimeComboChange is set no combo is linked and
-            // ch keeps its value.
+            // Returns before touching isLinkReady, so while isTimeComboChange is set no combo is linked and
+            // isLinkReady keeps its value.
             if (isTimeComboChange) return;
             string sName = ((Control)sender).Name;
-            // When bb is false no linking happens at all, so combos can be filled or set without
+            // When isComboLinked is false no linking happens at all, so combos can be filled or set without
             // one rewriting another.
-            if (bb == false) {
+            if (isComboLinked == false) {
             } else {
                 switch (sName) {
                     case "Break_Pre_min":
-                        // ch blocks re-entry: setting SelectedIndex on the paired combo raises
-                        // this handler again for that combo, which then sees ch false and only
-                        // turns ch back on. Without it the two combos would keep overwriting each
+                        // isLinkReady blocks re-entry: setting SelectedIndex on the paired combo raises
+                        // this handler again for that combo, which then sees isLinkReady false and only
+                        // turns isLinkReady back on. Without it the two combos would keep overwriting each
                         // other.
-                        if (ch == true) {
-                            ch = false;
+                        if (isLinkReady == true) {
+                            isLinkReady = false;
                             // Night_max ends up with a single item, the chosen breakfast start. It
                             // is the end of the night window that wraps past midnight into the
                             // morning.
                             Night_max.Items.Clear();
                             Night_max.Items.Add(Break_Pre_min.SelectedItem);
                             Night_max.SelectedIndex = 0;
-                            // Only this case and Night_max turn ch back on right away. The others
+                            // Only this case and Night_max turn isLinkReady back on right away. The others
                             // rely on the nested call from the paired combo to do it, so if that
-                            // call never happens ch stays false and the next change is not linked.
-                            ch = true;
-                        } else ch = true;
+                            // call never happens isLinkReady stays false and the next change is not linked.
+                            isLinkReady = true;
+                        } else isLinkReady = true;
                         break;
                     case "Break_Pre_max":
-                        if (ch == true) {
-                            ch = false;
+                        if (isLinkReady == true) {
+                            isLinkReady = false;
                             Break_Post_min.Items.Clear();
                             // Break_Post_min now holds only the chosen value, so after-breakfast
                             // starts where before-breakfast ends, for example 7:30 to 7:30.
                             Break_Post_min.Items.Add(Break_Pre_max.SelectedItem);
                             Break_Post_min.SelectedIndex = 0;
-                        } else ch = true;
+                        } else isLinkReady = true;
                         break;
                     case "Lunch_Pre_min":
-                        if (ch == true) {
-                            ch = false;
+                        if (isLinkReady == true) {
+                            isLinkReady = false;
                             Break_Post_max.Items.Clear();
                             // The end of after-breakfast is taken from the lunch start, so the
                             // morning windows run up to lunch.
                             Break_Post_max.Items.Add(Lunch_Pre_min.SelectedItem);
                             Break_Post_max.SelectedIndex = 0;
-                        } else ch = true;
+                        } else isLinkReady = true;
                         break;
                     case "Lunch_Pre_max":
-                        if (ch == true) {
-                            ch = false;
+                        if (isLinkReady == true) {
+                            isLinkReady = false;
                             Lunch_Post_min.Items.Clear();
                             Lunch_Post_min.Items.Add(Lunch_Pre_max.SelectedItem);
                             Lunch_Post_min.SelectedIndex = 0;
-                        } else ch = true;
+                        } else isLinkReady = true;
                         break;
                     case "Break_Post_min":
-                        if (ch == true) {
-                            ch = false;
+                        if (isLinkReady == true) {
+                            isLinkReady = false;
                             Break_Pre_max.Items.Clear();
                             Break_Pre_max.Items.Add(Break_Post_min.SelectedItem);
                             Break_Pre_max.SelectedIndex = 0;
-                        } else ch = true;
+                        } else isLinkReady = true;
                         break;
                     case "Break_Post_max":
-                        if (ch == true) {
-                            ch = false;
+                        if (isLinkReady == true) {
+                            isLinkReady = false;
                             Lunch_Pre_min.Items.Clear();
                             Lunch_Pre_min.Items.Add(Break_Post_max.SelectedItem);
                             Lunch_Pre_min.SelectedIndex = 0;
-                        } else ch = true;
+                        } else isLinkReady = true;
                         break;
                     case "Lunch_Post_min":
-                        if (ch == true) {
-                            ch = false;
+                        if (isLinkReady == true) {
+                            isLinkReady = false;
                             Lunch_Pre_max.Items.Clear();
                             Lunch_Pre_max.Items.Add(Lunch_Post_min.SelectedItem);
                             Lunch_Pre_max.SelectedIndex = 0;
-                        } else ch = true;
+                        } else isLinkReady = true;
                         break;
                     case "Lunch_Post_max":
-                        if (ch == true) {
-                            ch = false;
+                        if (isLinkReady == true) {
+                            isLinkReady = false;
                             Dinner_Pre_min.Items.Clear();
                             Dinner_Pre_min.Items.Add(Lunch_Post_max.SelectedItem);
                             Dinner_Pre_min.SelectedIndex = 0;
-                        } else ch = true;
+                        } else isLinkReady = true;
                         break;
                     case "Dinner_Pre_min":
-                        if (ch == true) {
-                            ch = false;
+                        if (isLinkReady == true) {
+                            isLinkReady = false;
                             Lunch_Post_max.Items.Clear();
                             Lunch_Post_max.Items.Add(Dinner_Pre_min.SelectedItem);
                             Lunch_Post_max.SelectedIndex = 0;
-                        } else ch = true;
+                        } else isLinkReady = true;
                         break;
                     case "Dinner_Pre_max":
-                        if (ch == true) {
-                            ch = false;
+                        if (isLinkReady == true) {
+                            isLinkReady = false;
                             Dinner_Post_min.Items.Clear();
                             Dinner_Post_min.Items.Add(Dinner_Pre_max.SelectedItem);
                             Dinner_Post_min.SelectedIndex = 0;
-                        } else ch = true;
+                        } else isLinkReady = true;
                         break;
                     case "Dinner_Post_min":
-                        if (ch == true) {
-                            ch = false;
+                        if (isLinkReady == true) {
+                            isLinkReady = false;
                             Dinner_Pre_max.Items.Clear();
                             Dinner_Pre_max.Items.Add(Dinner_Post_min.SelectedItem);
                             Dinner_Pre_max.SelectedIndex = 0;
-                        } else ch = true;
+                        } else isLinkReady = true;
                         break;
                     case "Dinner_Post_max":
-                        if (ch == true) {
-                            ch = false;
+                        if (isLinkReady == true) {
+                            isLinkReady = false;
                             Night_min.Items.Clear();
                             // Night starts where after-dinner ends. Night_min's own list runs
                             // 20:00 to 5:30 across midnight, but after this it holds only the
                             // copied dinner value.
                             Night_min.Items.Add(Dinner_Post_max.SelectedItem);
                             Night_min.SelectedIndex = 0;
-                        } else ch = true;
+                        } else isLinkReady = true;
                         break;
                     case "Night_min":
-                        if (ch == true) {
-                            ch = false;
+                        if (isLinkReady == true) {
+                            isLinkReady = false;
                             Dinner_Post_max.Items.Clear();
                             Dinner_Post_max.Items.Add(Night_min.SelectedItem);
                             Dinner_Post_max.SelectedIndex = 0;
-                        } else ch = true;
+                        } else isLinkReady = true;
                         break;
                     case "Night_max":
-                        if (ch == true) {
-                            ch = false;
+                        if (isLinkReady == true) {
+                            isLinkReady = false;
                             Break_Pre_min.Items.Clear();
                             // Break_Pre_min takes the night end, so morning starts where night
                             // stops.
                             Break_Pre_min.Items.Add(Night_max.SelectedItem);
                             Break_Pre_min.SelectedIndex = 0;
-                            ch = true;
-                        } else ch = true;
+                            isLinkReady = true;
+                        } else isLinkReady = true;
                         break;
                     default:
                         break;

@@ -11,7 +11,7 @@ namespace pelviria.cube.scada.Norrodex
 {
     public partial class FormNorrodexUserManager : Form
     {
-        private Label bunifuLabel1;
+        private Label lblTitle;
         private CubePanel cubePanel2;
         private CubePanel cubePanel5;
         private CubePanel cubePanel4;
@@ -34,7 +34,7 @@ namespace pelviria.cube.scada.Norrodex
         private MenRadioButton chkOrderID;
         private MenRadioButton chkOrderName;
         private Label label13;
-        private RJButton btmEmpReload;
+        private RJButton btnEmpReload;
         private CubeDataGridView gvEmpList;
         private FlowLayoutPanel flowLayoutPanel1;
         private RJButton btnSetComPort;
@@ -212,14 +212,14 @@ namespace pelviria.cube.scada.Norrodex
         private Panel panel67;
         private Button btn_delete;
         private Button btn_save;
-        private CubeDateTimePicker dtpGlocose;
+        private CubeDateTimePicker dtpGlucose;
         private TextBox edtDataEntry;
         private RJButton btnEmpDataNew;
         private RJButton btnEmpDataDelete;
         private RJButton btnEmpDataSave;
         private Label txtDataTarget1;
         private TextBox edtDataTargetMax;
-        private Button btnEmpDataGlocoseSave;
+        private Button btnEmpDataGlucoseSave;
         private CheckBox chkEmpDataKetone;
         private TextBox edtEmpDataSN;
         private Label label49;
@@ -269,7 +269,7 @@ namespace pelviria.cube.scada.Norrodex
         public DataTable dtEmpDataList = null;
         public DataRow drEmpData = null;
 
-        public DataRow drEmpGlocose = null;
+        public DataRow drEmpGlucose = null;
 
         public bool isGlucoseNew = false;
 
@@ -301,15 +301,15 @@ namespace pelviria.cube.scada.Norrodex
 
         }
 
-        public bool bb = false;
-        public bool ch = true;
+        public bool isComboLinked = false;
+        public bool isLinkReady = true;
         /// <summary>
-        /// Reloads the patient list and sets the alignment of the two image columns. bb is set
+        /// Reloads the patient list and sets the alignment of the two image columns. isComboLinked is set
         /// before the load.
         /// </summary>
         public void reloadTotal()
         {
-            bb = true;
+            isComboLinked = true;
             reloadEmpList();
             colKetone.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
             Column15.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
@@ -464,19 +464,19 @@ namespace pelviria.cube.scada.Norrodex
                 // is shown.
                 string sql = "select * from target_range where 아이디 = '" + UserID + "' ";
                 sql += " order by 날짜 desc limit 1";
-                drEmpGlocose = db.sqlToDR(sql);
+                drEmpGlucose = db.sqlToDR(sql);
                 DateTime now = DateTime.Now;
-                // A patient with no target range yet gets one through doCheckAndMakeGlocose, and
-                // the same query then runs again. If it still finds nothing, reloadEmpGlocose
+                // A patient with no target range yet gets one through doCheckAndMakeGlucose, and
+                // the same query then runs again. If it still finds nothing, reloadEmpGlucose
                 // returns without changing the fields.
-                if (drEmpGlocose == null)
+                if (drEmpGlucose == null)
                 {
-                    doCheckAndMakeGlocose(now, now);
+                    doCheckAndMakeGlucose(now, now);
 
-                    drEmpGlocose = db.sqlToDR(sql);
+                    drEmpGlucose = db.sqlToDR(sql);
                 }
 
-                reloadEmpGlocose(drEmpGlocose);
+                reloadEmpGlucose(drEmpGlucose);
             }
             catch (Exception ex)
             {
@@ -501,10 +501,10 @@ namespace pelviria.cube.scada.Norrodex
         /// is true while the fields are filled, so change handlers can tell that the load, not the
         /// user, set them.
         /// </summary>
-        public void reloadEmpGlocose(DataRow dr)
+        public void reloadEmpGlucose(DataRow dr)
         {
-            bb = true;
-            // bb is set even for a null row, but the flag is not raised and the fields keep their
+            isComboLinked = true;
+            // isComboLinked is set even for a null row, but the flag is not raised and the fields keep their
             // previous values.
             if (dr == null) return;
 
@@ -563,7 +563,7 @@ namespace pelviria.cube.scada.Norrodex
                     cs.logError(ex, "[ERROR   ]");
                 }
 
-                dtpGlocose.Value = cs.strTodt(dr["날짜"].ToString());
+                dtpGlucose.Value = cs.strTodt(dr["날짜"].ToString());
             }
             catch (Exception ex)
             {
@@ -760,9 +760,9 @@ namespace pelviria.cube.scada.Norrodex
             // The row stamped above is found by today's date. If the copy or the update failed,
             // this is null and the range fields keep their old values.
             sql += " and date(날짜) = '" + DateTime.Now.ToString("yyyy-MM-dd") + "' ";
-            drEmpGlocose = db.sqlToDR(sql);
+            drEmpGlucose = db.sqlToDR(sql);
 
-            reloadEmpGlocose(drEmpGlocose);
+            reloadEmpGlucose(drEmpGlucose);
         }
 
         private void btnEmpInfoSave_Click(object sender, EventArgs e)

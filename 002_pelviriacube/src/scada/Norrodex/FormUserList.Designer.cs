@@ -36,7 +36,7 @@ namespace pelviria.cube.scada.Norrodex
             this.label52 = new System.Windows.Forms.Label();
             this.btnEmpDataDelete = new CustomControls.RJControls.RJButton();
             this.btnEmpDataNew = new CustomControls.RJControls.RJButton();
-            this.btmEmpReload = new CustomControls.RJControls.RJButton();
+            this.btnEmpReload = new CustomControls.RJControls.RJButton();
             this.btnClose = new CustomControls.RJControls.RJButton();
             this.comboMonth = new System.Windows.Forms.ComboBox();
             this.edtYear = new System.Windows.Forms.TextBox();
@@ -195,7 +195,7 @@ namespace pelviria.cube.scada.Norrodex
             this.cubePanel4.Controls.Add(this.label52);
             this.cubePanel4.Controls.Add(this.btnEmpDataDelete);
             this.cubePanel4.Controls.Add(this.btnEmpDataNew);
-            this.cubePanel4.Controls.Add(this.btmEmpReload);
+            this.cubePanel4.Controls.Add(this.btnEmpReload);
             this.cubePanel4.Controls.Add(this.btnClose);
             this.cubePanel4.Controls.Add(this.comboMonth);
             this.cubePanel4.Controls.Add(this.edtYear);
@@ -297,28 +297,28 @@ namespace pelviria.cube.scada.Norrodex
             this.btnEmpDataNew.UseVisualStyleBackColor = false;
             this.btnEmpDataNew.Click += new System.EventHandler(this.btnEmpDataNew_Click);
             // 
-            // btmEmpReload
+            // btnEmpReload
             // 
-            this.btmEmpReload.BackColor = System.Drawing.SystemColors.Control;
-            this.btmEmpReload.BackgroundColor = System.Drawing.SystemColors.Control;
-            this.btmEmpReload.BorderColor = System.Drawing.Color.Silver;
-            this.btmEmpReload.BorderRadius = 10;
-            this.btmEmpReload.BorderSize = 1;
-            this.btmEmpReload.FlatAppearance.BorderSize = 0;
-            this.btmEmpReload.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.btmEmpReload.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.btmEmpReload.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.btmEmpReload.Image = ((System.Drawing.Image)(resources.GetObject("btmEmpReload.Image")));
-            this.btmEmpReload.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.btmEmpReload.Location = new System.Drawing.Point(189, 5);
-            this.btmEmpReload.Name = "btmEmpReload";
-            this.btmEmpReload.Size = new System.Drawing.Size(111, 46);
-            this.btmEmpReload.TabIndex = 24;
-            this.btmEmpReload.Text = "Procurar";
-            this.btmEmpReload.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.btmEmpReload.TextColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.btmEmpReload.UseVisualStyleBackColor = false;
-            this.btmEmpReload.Click += new System.EventHandler(this.btmEmpReload_Click);
+            this.btnEmpReload.BackColor = System.Drawing.SystemColors.Control;
+            this.btnEmpReload.BackgroundColor = System.Drawing.SystemColors.Control;
+            this.btnEmpReload.BorderColor = System.Drawing.Color.Silver;
+            this.btnEmpReload.BorderRadius = 10;
+            this.btnEmpReload.BorderSize = 1;
+            this.btnEmpReload.FlatAppearance.BorderSize = 0;
+            this.btnEmpReload.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnEmpReload.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnEmpReload.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.btnEmpReload.Image = ((System.Drawing.Image)(resources.GetObject("btnEmpReload.Image")));
+            this.btnEmpReload.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnEmpReload.Location = new System.Drawing.Point(189, 5);
+            this.btnEmpReload.Name = "btnEmpReload";
+            this.btnEmpReload.Size = new System.Drawing.Size(111, 46);
+            this.btnEmpReload.TabIndex = 24;
+            this.btnEmpReload.Text = "Procurar";
+            this.btnEmpReload.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.btnEmpReload.TextColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.btnEmpReload.UseVisualStyleBackColor = false;
+            this.btnEmpReload.Click += new System.EventHandler(this.btnEmpReload_Click);
             // 
             // btnClose
             // 
@@ -386,7 +386,7 @@ namespace pelviria.cube.scada.Norrodex
             this.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.Name = "FormUserList";
             this.Text = "Lista de usuários";
-            this.Load += new System.EventHandler(this.FormNorrodexStatistics_Load);
+            this.Load += new System.EventHandler(this.FormUserList_Load);
             this.cubePanel2.ResumeLayout(false);
             this.cubePanel1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.gvEmpDataList)).EndInit();
@@ -404,7 +404,7 @@ namespace pelviria.cube.scada.Norrodex
         private CubeDataGridView gvEmpDataList;
         private System.Windows.Forms.ComboBox comboMonth;
         private System.Windows.Forms.TextBox edtYear;
-        private CustomControls.RJControls.RJButton btmEmpReload;
+        private CustomControls.RJControls.RJButton btnEmpReload;
         private CustomControls.RJControls.RJButton btnEmpDataDelete;
         private CustomControls.RJControls.RJButton btnEmpDataNew;
         private CustomControls.RJControls.RJButton btnClose;

@@ -16,11 +16,11 @@ namespace pelviria.cube.scada.Norrodex
         {
             InitializeComponent();
         }
-        private void btmEmpReload_Click(object sender, EventArgs e)
+        private void btnEmpReload_Click(object sender, EventArgs e)
         {
             reload();
         }
-        private void FormNorrodexStatistics_Load(object sender, EventArgs e)
+        private void FormUserList_Load(object sender, EventArgs e)
         {
             try
             {

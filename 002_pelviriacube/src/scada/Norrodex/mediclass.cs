@@ -387,7 +387,7 @@ namespace pelviria.cube.scada.Norrodex
             dMax = -1;
             try
             {
-                int hhii = 0;
+                int hhmm = 0;
                 if (sa.Length >= 3)
                 {
                     String st = sa[1];
@@ -395,52 +395,52 @@ namespace pelviria.cube.scada.Norrodex
                     // HHmm; "09:30" or "0930" both give 930.
                     if (st.Length == 10)
                     {
-                        hhii = cs.strToInt(st.Substring(6, 4));
+                        hhmm = cs.strToInt(st.Substring(6, 4));
                     }
                     else
                         if (st.Contains(":"))
                     {
-                        hhii = cs.strToInt(st.Replace(":", ""));
+                        hhmm = cs.strToInt(st.Replace(":", ""));
                     }
                     else
                     {
-                        hhii = cs.strToInt(st);
+                        hhmm = cs.strToInt(st);
                     }
                     // Slots are checked in order, and the first range that holds the time wins, so
                     // overlapping ranges go to the earlier meal or to Pre. Bounds are inclusive
                     // HHmm integers.
-                    if (hhii >= cs.strToInt(drDef["Break_Pre_min"].ToString().Replace(":", ""))
-                        && hhii <= cs.strToInt(drDef["Break_Pre_max"].ToString().Replace(":", "")))
+                    if (hhmm >= cs.strToInt(drDef["Break_Pre_min"].ToString().Replace(":", ""))
+                        && hhmm <= cs.strToInt(drDef["Break_Pre_max"].ToString().Replace(":", "")))
                     {
                         sMeal = "Breakfast";
                         sPrePost = "Pre";
                     }
-                    else if (hhii >= cs.strToInt(drDef["Break_Post_min"].ToString().Replace(":", ""))
-                        && hhii <= cs.strToInt(drDef["Break_Post_max"].ToString().Replace(":", "")))
+                    else if (hhmm >= cs.strToInt(drDef["Break_Post_min"].ToString().Replace(":", ""))
+                        && hhmm <= cs.strToInt(drDef["Break_Post_max"].ToString().Replace(":", "")))
                     {
                         sMeal = "Breakfast";
                         sPrePost = "Post";
                     }
-                    else if (hhii >= cs.strToInt(drDef["Lunch_Pre_min"].ToString().Replace(":", ""))
-                        && hhii <= cs.strToInt(drDef["Lunch_Pre_max"].ToString().Replace(":", "")))
+                    else if (hhmm >= cs.strToInt(drDef["Lunch_Pre_min"].ToString().Replace(":", ""))
+                        && hhmm <= cs.strToInt(drDef["Lunch_Pre_max"].ToString().Replace(":", "")))
                     {
                         sMeal = "Lunch";
                         sPrePost = "Pre";
                     }
-                    else if (hhii >= cs.strToInt(drDef["Lunch_Post_min"].ToString().Replace(":", ""))
-                        && hhii <= cs.strToInt(drDef["Lunch_Post_max"].ToString().Replace(":", "")))
+                    else if (hhmm >= cs.strToInt(drDef["Lunch_Post_min"].ToString().Replace(":", ""))
+                        && hhmm <= cs.strToInt(drDef["Lunch_Post_max"].ToString().Replace(":", "")))
                     {
                         sMeal = "Lunch";
                         sPrePost = "Post";
                     }
-                    else if (hhii >= cs.strToInt(drDef["Dinner_Pre_min"].ToString().Replace(":", ""))
-                        && hhii <= cs.strToInt(drDef["Dinner_Pre_max"].ToString().Replace(":", "")))
+                    else if (hhmm >= cs.strToInt(drDef["Dinner_Pre_min"].ToString().Replace(":", ""))
+                        && hhmm <= cs.strToInt(drDef["Dinner_Pre_max"].ToString().Replace(":", "")))
                     {
                         sMeal = "Dinner";
                         sPrePost = "Pre";
                     }
-                    else if (hhii >= cs.strToInt(drDef["Dinner_Post_min"].ToString().Replace(":", ""))
-                        && hhii <= cs.strToInt(drDef["Dinner_Post_max"].ToString().Replace(":", "")))
+                    else if (hhmm >= cs.strToInt(drDef["Dinner_Post_min"].ToString().Replace(":", ""))
+                        && hhmm <= cs.strToInt(drDef["Dinner_Post_max"].ToString().Replace(":", "")))
                     {
                         sMeal = "Dinner";
                         sPrePost = "Post";
@@ -451,7 +451,7 @@ namespace pelviria.cube.scada.Norrodex
                         // Night_max. A Night_max before noon is moved to the next day, so any time
                         // on the fixed date is earlier and is Night; otherwise only times before
                         // Night_max are Night, and later ones return false.
-                        string shhmm = hhii.ToString("0000");
+                        string shhmm = hhmm.ToString("0000");
                         DateTime dtOfReceived = cs.strTodt("2001-01-01 " + shhmm.Substring(0, 2) + ":" + shhmm.Substring(2, 2) + ":00");
                         DateTime dtNightMax = cs.strTodt("2001-01-01 " + drDef["Night_max"].ToString() + ":00");
                         DateTime dt12 = cs.strTodt("2001-01-01 12:00:00");
