@@ -90,6 +90,12 @@ namespace pelviria.Tests
             Assert.Equal(DateTime.Parse(Day), ws.Cell("A6").GetDateTime());
             Assert.Equal(new[] { "2", "3", "1", "1", "1" }, "BCDEF".Select(c => ws.Cell(c + "6").GetString()));
             Assert.Equal(new[] { "Sum", "3", "4", "2", "1", "1" }, "ABCDEF".Select(c => ws.Cell(c + "8").GetString()));
+
+            // the in-range 130 corrected to 300 by idx, as the patient manager's Salvar does: within 1 → 0, out 1 → 2
+            var db = new DMDB("");
+            db.updateDic("diary_list", new Dictionary<string, string> { { "Value", "300" } }, "idx = " + db.sqlToText($"select idx from diary_list where DataTime = '{Day} 07:30'"));
+            Press(f, "btnEmpReload");
+            Assert.Equal(new[] { Day, "2", "3", "0", "2", "1" }, Enumerable.Range(1, 6).Select(c => Cell(f, 1, c)));
             f.Close();
         }
 

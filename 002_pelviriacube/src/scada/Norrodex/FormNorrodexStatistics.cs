@@ -188,8 +188,8 @@ namespace pelviria.cube.scada.Norrodex
                 String toDate = dtpTo.Value.ToString("yyyy-MM-dd");
 
                 // These flag updates run before the SELECT below, whose Normal count reads
-                // ValueResult = 1.
-                string sql = $"UPDATE diary_list SET ValueResult = 0 WHERE (VALUE >= target_min) AND (VALUE <= target_max) AND datatime >= '{fromDate}' AND datatime <= '{toDate}';";
+                // ValueResult = 1: readings outside their targets are cleared, those inside set.
+                string sql = $"UPDATE diary_list SET ValueResult = 0 WHERE NOT ((VALUE >= target_min) AND (VALUE <= target_max)) AND datatime >= '{fromDate}' AND datatime <= '{toDate}';";
                 sql += $"UPDATE diary_list SET ValueResult = 1 WHERE(VALUE >= target_min) AND(VALUE <= target_max); ";
 
                 cdb.sqlExec(sql);
