@@ -51,6 +51,9 @@ namespace pelviria.Tests
                 }) { IsBackground = true }.Start();
                 runner.Start(new AssemblyRunnerStartOptions { Parallel = false, TypesToRun = args });
                 done.WaitOne();
+                // The runner reports completion a moment before it is idle, and Dispose refuses a busy runner.
+                while (runner.Status != AssemblyRunnerStatus.Idle)
+                    Thread.Sleep(100);
             }
             Console.WriteLine("tests: " + passed + " passed, " + failed + " failed" + (skipped > 0 ? ", " + skipped + " skipped" : ""));
             Console.Out.Flush();
