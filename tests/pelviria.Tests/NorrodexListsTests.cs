@@ -96,6 +96,12 @@ namespace pelviria.Tests
             db.updateDic("diary_list", new Dictionary<string, string> { { "Value", "300" } }, "idx = " + db.sqlToText($"select idx from diary_list where DataTime = '{Day} 07:30'"));
             Press(f, "btnEmpReload");
             Assert.Equal(new[] { Day, "2", "3", "0", "2", "1" }, Enumerable.Range(1, 6).Select(c => Cell(f, 1, c)));
+
+            // the "to" day's in-range 70 (at 19:00, after the day's bare date) corrected to 300: within 1 → 0, out 0 → 1
+            C<DateTimePicker>(f, "dtpTo").Value = DateTime.Parse(Day2);
+            db.updateDic("diary_list", new Dictionary<string, string> { { "Value", "300" } }, "idx = " + db.sqlToText($"select idx from diary_list where DataTime = '{Day2} 19:00'"));
+            Press(f, "btnEmpReload");
+            Assert.Equal(new[] { Day2, "1", "1", "0", "1", "0" }, Enumerable.Range(1, 6).Select(c => Cell(f, 2, c)));
             f.Close();
         }
 

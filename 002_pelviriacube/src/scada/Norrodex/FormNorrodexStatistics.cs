@@ -189,7 +189,7 @@ namespace pelviria.cube.scada.Norrodex
 
                 // These flag updates run before the SELECT below, whose Normal count reads
                 // ValueResult = 1: readings outside their targets are cleared, those inside set.
-                string sql = $"UPDATE diary_list SET ValueResult = 0 WHERE NOT ((VALUE >= target_min) AND (VALUE <= target_max)) AND datatime >= '{fromDate}' AND datatime <= '{toDate}';";
+                string sql = $"UPDATE diary_list SET ValueResult = 0 WHERE NOT ((VALUE >= target_min) AND (VALUE <= target_max)) AND date(datatime) >= '{fromDate}' AND date(datatime) <= '{toDate}';";
                 sql += $"UPDATE diary_list SET ValueResult = 1 WHERE(VALUE >= target_min) AND(VALUE <= target_max); ";
 
                 cdb.sqlExec(sql);
